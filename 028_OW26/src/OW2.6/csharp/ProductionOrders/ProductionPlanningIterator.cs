@@ -1,0 +1,34 @@
+using GalraVio.Adapter.Boi;
+using System.Runtime.InteropServices; 
+
+   
+/******************************************************************************    
+    This class implements an iterator type that is associated with the BOI class
+    ProductionPlanning. This iterator resolves as a row set of data.
+   ******************************************************************************/
+[ClassInterface(ClassInterfaceType.AutoDual)]
+public class ProductionPlanningIterator  
+{
+    private Iterator m_impl;
+    
+    public ProductionPlanningIterator(Iterator pImpl)
+    {
+        m_impl = pImpl;
+
+    }    
+    
+    public bool    hasMoreElements()
+    {
+        return m_impl.hasMoreElements();
+    }
+    
+    public ProductionPlanning  nextElement()
+    {
+        return new ProductionPlanning(m_impl.nextElement());
+    }
+    
+    public void    setFetchSize(int iSize)
+    {
+        m_impl.setFetchSize(iSize);
+    }
+}

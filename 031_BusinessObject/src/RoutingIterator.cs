@@ -1,0 +1,28 @@
+using System;
+using GalraVio.Adapter.Boi;
+[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
+[System.Serializable()]
+public class RoutingIterator
+{
+   private Iterator m_impl;
+
+   public RoutingIterator(Iterator pImpl)
+   {
+      m_impl = pImpl;
+   }
+
+   public bool hasMoreElements()
+   {
+      return m_impl.hasMoreElements();
+   }
+
+   public Routing nextElement()
+   {
+      return new Routing(m_impl.nextElement());
+   }
+
+   public void setFetchSize(int iSize)
+   {
+      m_impl.setFetchSize(iSize);
+   }
+}
