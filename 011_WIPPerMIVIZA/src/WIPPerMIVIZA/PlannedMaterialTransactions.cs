@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.Expando;
 using System.Security.Permissions;
 using GalraVio.Adapter.Boi;
 

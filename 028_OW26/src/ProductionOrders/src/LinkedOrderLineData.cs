@@ -5,7 +5,6 @@
 using System;
 using System.Runtime.InteropServices;
 using GalraVio.Adapter.Boi;
-using GalraVio.Adapter.Logging;
 
 // BonTool 1.2.5.7 (RC4)/5.0 using templates for com (com-5) and c++ (cpp-inf-3.3);
 

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using GalraVio.Adapter.Boi;
+using GalraVio.Adapter;
 
 [ClassInterface(ClassInterfaceType.AutoDual)]
 public class ProductionOrdersManager : BusinessObjectManager

@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-using Db = GalraVio.Adapter.Sollavex;
+using Db = GalraVio.Adapter.Boi;
 
 [ClassInterface(ClassInterfaceType.AutoDual)]
 public class CalendarLinesIterator

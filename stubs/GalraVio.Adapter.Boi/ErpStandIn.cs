@@ -1,0 +1,232 @@
+// A plain stand-in for the ERP server, written for this project: in-process, no network. Its data is the XML
+// file named by the setting BOI_DATA (an environment variable):
+//   <erp>
+//     <table name="tcibd005" _index1="item,aitm">  <row><item>A</item>...</row> ...  </table>
+//     <record name="UTCActualCalendarWrapper"> ...members of a record a DLL function hands back... </record>
+//   </erp>
+// A query keeps the rows of its main table (the first after FROM) that meet the simple conditions on that table;
+// a DLL call is logged and answered with its return value, in-out values and out records; a query by DLL
+// answers the rows of the table named by the result type's tag.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
+
+namespace GalraVio.Adapter.Boi
+{
+    public static class ErpStandIn
+    {
+        public sealed class DllCall
+        {
+            public string Function { get; internal set; }
+            public IReadOnlyList<string> Values { get; internal set; }
+            public IReadOnlyList<XElement> BusinessObjects { get; internal set; }
+        }
+
+        internal sealed class Parameter
+        {
+            internal string Name, Type, Value;
+            internal XElement BusinessObject;
+            internal bool IsRecord;
+            internal ScopeValue Scope;
+        }
+
+        private static readonly List<DllCall> s_callLog = new List<DllCall>();
+        private static string s_dataPath;
+        private static XElement s_data;
+
+        // the DLL calls and queries by DLL that reached the server, oldest first
+        public static IReadOnlyList<DllCall> CallLog
+        {
+            get { lock (s_callLog) return s_callLog.ToList(); }
+        }
+
+        private static XElement data()
+        {
+            string path = Environment.GetEnvironmentVariable("BOI_DATA");
+            lock (s_callLog)
+            {
+                if (path != s_dataPath)
+                {
+                    s_data = path != null && File.Exists(path) ? XElement.Load(path) : new XElement("erp");
+                    s_dataPath = path;
+                }
+                return s_data;
+            }
+        }
+
+        private static XElement table(string name)
+        {
+            return data().Elements("table").FirstOrDefault(t => (string)t.Attribute("name") == name);
+        }
+
+        #region queries
+        private static readonly string Op = @"(<>|<=|>=|=|<|>)";
+
+        // the rows that meet the query's simple conditions on its main table, handed out n at a time
+        internal static Func<int, List<XElement>> query(string sql, List<Parameter> parameters)
+        {
+            Match from = Regex.Match(sql, @"\bfrom\s+(\w+)", RegexOptions.IgnoreCase);
+            XElement rows = from.Success ? table(from.Groups[1].Value) : null;
+            List<XElement> kept = new List<XElement>();
+            if (rows != null)
+            {
+                List<Func<XElement, bool>> conditions = where(sql, from.Groups[1].Value, rows, parameters);
+                kept = rows.Elements("row").Where(row => conditions.All(c => c(row))).Select(r => new XElement(r)).ToList();
+            }
+            int next = 0;
+            return n =>
+            {
+                List<XElement> page = kept.Skip(next).Take(n).ToList();
+                next += page.Count;
+                return page;
+            };
+        }
+
+        private static List<Func<XElement, bool>> where(string sql, string main, XElement rows, List<Parameter> parameters)
+        {
+            List<Func<XElement, bool>> conditions = new List<Func<XElement, bool>>();
+            Match whereKeyword = Regex.Match(sql, @"\bwhere\b", RegexOptions.IgnoreCase);
+            if (!whereKeyword.Success)
+                return conditions;
+            string clause = sql.Substring(whereKeyword.Index);
+            string t = Regex.Escape(main) + @"\.";
+            RegexOptions ignore = RegexOptions.IgnoreCase;
+            foreach (Match m in Regex.Matches(clause, t + @"_index(\d+)\s+inrange\s*\{([^}]*)\}\s*and\s*\{([^}]*)\}", ignore))
+                foreach (var (column, low, high) in index(rows, m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value, parameters))
+                    conditions.Add(row => compare(row, column, low) >= 0 && compare(row, column, high) <= 0);
+            foreach (Match m in Regex.Matches(clause, t + @"_index(\d+)\s*=\s*\{([^}]*)\}", ignore))
+                foreach (var (column, value, _) in index(rows, m.Groups[1].Value, m.Groups[2].Value, m.Groups[2].Value, parameters))
+                    conditions.Add(row => compare(row, column, value) == 0);
+            foreach (Match m in Regex.Matches(clause, t + @"(\w+)\s+inrange\s+:(\w+)\s+and\s+:(\w+)", ignore))
+            {
+                Parameter low = find(parameters, m.Groups[2].Value), high = find(parameters, m.Groups[3].Value);
+                string column = m.Groups[1].Value;
+                if (low != null && high != null)
+                    conditions.Add(row => compare(row, column, low) >= 0 && compare(row, column, high) <= 0);
+            }
+            foreach (Match m in Regex.Matches(clause, t + @"(\w+)\s*" + Op + @"\s*:(\w+)", ignore))
+            {
+                Parameter value = find(parameters, m.Groups[3].Value);
+                string column = m.Groups[1].Value, op = m.Groups[2].Value;
+                if (value != null)
+                    conditions.Add(row => test(compare(row, column, value), op));
+            }
+            return conditions;
+        }
+
+        private static bool test(int order, string op)
+        {
+            switch (op)
+            {
+                case "=": return order == 0;
+                case "<>": return order != 0;
+                case "<": return order < 0;
+                case "<=": return order <= 0;
+                case ">": return order > 0;
+                default: return order >= 0;
+            }
+        }
+
+        // the index's columns paired with the values at the positions that hold a parameter, number or quoted string
+        private static IEnumerable<(string, Parameter, Parameter)> index(XElement rows, string n, string lows, string highs, List<Parameter> parameters)
+        {
+            string[] columns = ((string)rows.Attribute("_index" + n) ?? "").Split(new[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] low = lows.Split(','), high = highs.Split(',');
+            for (int i = 0; i < columns.Length && i < low.Length && i < high.Length; i++)
+            {
+                Parameter from = literal(low[i].Trim(), parameters), to = literal(high[i].Trim(), parameters);
+                if (from != null && to != null)
+                    yield return (columns[i], from, to);
+            }
+        }
+
+        private static Parameter literal(string text, List<Parameter> parameters)
+        {
+            if (text.StartsWith(":"))
+                return find(parameters, text.Substring(1));
+            if (Regex.IsMatch(text, @"^-?\d+(\.\d+)?$"))
+                return new Parameter { Type = "r8", Value = text };
+            if (text.Length >= 2 && (text[0] == '\'' || text[0] == '"') && text[text.Length - 1] == text[0])
+                return new Parameter { Type = "string", Value = text.Substring(1, text.Length - 2) };
+            return null;
+        }
+
+        private static Parameter find(List<Parameter> parameters, string name)
+        {
+            return parameters.FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        // the row's field against the value, compared as the value's type says
+        private static int compare(XElement row, string column, Parameter value)
+        {
+            string field = (string)row.Element(column) ?? "";
+            string type = (value.Type ?? "string").ToLowerInvariant();
+            if (type == "date" || type == "datetime" || type == "utcdate")
+                return date(field).CompareTo(date(value.Value));
+            if (type == "string" || type == "text")
+                return string.CompareOrdinal(field.Trim(), (value.Value ?? "").Trim());
+            return number(field).CompareTo(number(value.Value));
+        }
+
+        private static DateTime date(string text)
+        {
+            return string.IsNullOrEmpty(text) ? DateTime.MinValue : DateTime.Parse(text, CultureInfo.InvariantCulture,
+                DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
+        }
+
+        private static double number(string text)
+        {
+            return string.IsNullOrEmpty(text) ? 0 : double.Parse(text, CultureInfo.InvariantCulture);
+        }
+        #endregion
+
+        #region DLL calls
+        // logs the call, and replies with the return value, each in-out value and record, and each out record
+        internal static XElement callDll(string function, string returnType, List<Parameter> parameters)
+        {
+            log(function, parameters);
+            XElement reply = new XElement("reply");
+            if (returnType != null)
+                reply.Add(new XElement(function, "0"));
+            foreach (Parameter p in parameters)
+            {
+                if (p.Scope == ScopeValue.Out || p.Scope == ScopeValue.dllOut)
+                {
+                    if (p.IsRecord)
+                    {
+                        XElement record = data().Elements("record").FirstOrDefault(r => (string)r.Attribute("name") == p.Type);
+                        if (record != null)
+                            reply.Add(new XElement(p.Name, record.Attributes().Where(a => a.Name != "name"), record.Elements()));
+                    }
+                }
+                else if (p.Scope == ScopeValue.InOut || p.Scope == ScopeValue.dllInOut || p.Scope == ScopeValue.ALL)
+                    reply.Add(p.BusinessObject != null ? new XElement(p.BusinessObject) { Name = p.Name } : new XElement(p.Name, p.Value));
+            }
+            return reply.HasElements ? reply : null;
+        }
+
+        // logs the call, and replies with the rows of the table named by the result type's tag
+        internal static List<XElement> queryByDll(string function, string resultTag, List<Parameter> parameters)
+        {
+            log(function, parameters);
+            XElement rows = table(resultTag);
+            return rows == null ? new List<XElement>() : rows.Elements("row").Select(r => new XElement(r)).ToList();
+        }
+
+        private static void log(string function, List<Parameter> parameters)
+        {
+            DllCall call = new DllCall
+            {
+                Function = function,
+                Values = parameters.Where(p => !p.IsRecord).Select(p => p.Value).ToList(),
+                BusinessObjects = parameters.Where(p => p.BusinessObject != null).Select(p => new XElement(p.BusinessObject)).ToList()
+            };
+            lock (s_callLog) s_callLog.Add(call);
+        }
+        #endregion
+    }
+}
