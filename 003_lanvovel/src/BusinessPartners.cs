@@ -365,7 +365,7 @@ public class SoldToBusinessPartners : BusinessObject
 	         _TYPE_NAME = System.Type.GetType("SoldToBusinessPartners").AssemblyQualifiedName;
 	      TAG_SoldToBusinessPartner = "ofbp";
 	       TAG_Channel = "chan";
-	       TAG_Priority = "cspr";
+	       TAG_Priority = "prio";
 	         m_SoldToBusinessPartner = 0;
 	          m_Channel = 1;
 	          m_Priority = 2;

@@ -13,7 +13,7 @@ public class ItemInventoryByWarehouse : BusinessObject {
 	private static string TAG_InventoryOnHand = "stoc";
 	private static string TAG_TotalInventoryOnHand = "totalinventoryonhand";
 	private static string TAG_TotalCommittedInventory = "totalcommittedinventory";
-	private static string TAG_ItemType = "itemtype";
+	private static string TAG_ItemType = "Itemtype";
 	private static string TAG_DefaultWarehouse = "dcwar";
 	private static string TAG_EnterpriseUnit = "grid";
 	private static string TAG_ActionType = "ActionType";

@@ -83,7 +83,7 @@ public class ItemDataByWarehouseSafetyStock
 	
 	private static String TAG_Warehouse = "cwar";
 	private static int m_Warehouse = 0;
-	private static String TAG_UseItemParameters = "wuidt";
+	private static String TAG_UseItemParameters = "uidt";
 	private static int m_UseItemParameters = 1;
 	private static String TAG_SafetyStock = "sfst";
 	private static int m_SafetyStock = 2;

@@ -94,7 +94,7 @@ public class PlanItems : BusinessObject
 	private static string TAG_DistributionSupplyPercentageB = "dsspb";
 	private static string TAG_ProductionSupplyPercentageB = "prspb";
 	private static string TAG_PurchaseSupplyPercentageB = "puspb";
-	private static string TAG_CostItem = "ctitem";
+	private static string TAG_CostItem = "cstitem";
 	private static string TAG_Currency = "ccur";
 	private static string TAG_EstimatedCostPrice = "ecpr";
 	private static string TAG_SalesItem = "slsitem";

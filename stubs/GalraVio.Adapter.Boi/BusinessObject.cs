@@ -20,7 +20,7 @@ namespace GalraVio.Adapter.Boi
         {
             internal string TypeName, TagName;
             internal Type[] TypeElements;
-            internal readonly Dictionary<string, TagInfo> Tags = new Dictionary<string, TagInfo>();
+            internal readonly List<TagInfo> Tags = new List<TagInfo>();
         }
 
         // The values of one record; typed views share it.
@@ -80,7 +80,7 @@ namespace GalraVio.Adapter.Boi
         public static void registerTagName(string typeName, string tag, int m, int v, int c)
         {
             TypeInfo info = lookupType(typeName);
-            lock (s_types) info.Tags[tag] = new TagInfo { Tag = tag, Member = m, Vector = v, TypeIndex = c };
+            lock (s_types) info.Tags.Add(new TagInfo { Tag = tag, Member = m, Vector = v, TypeIndex = c });
         }
 
         private static TypeInfo lookupType(string typeName)
@@ -270,7 +270,7 @@ namespace GalraVio.Adapter.Boi
 
         private string tagOf(int m, BusinessObject bo)
         {
-            foreach (TagInfo tag in m_type.Tags.Values)
+            foreach (TagInfo tag in m_type.Tags)
                 if (tag.Member == m && tag.TypeIndex >= 0)
                     return tag.Tag;
             return bo.m_type.TagName;
@@ -343,31 +343,30 @@ namespace GalraVio.Adapter.Boi
             return element;
         }
 
-        // a record of the given type, filled from the members whose tags that type registered
+        // a record of the given type: each member whose tag that type registered is filled; other tags are skipped
         internal static BusinessObject fromXml(XElement element, TypeInfo type)
         {
             BusinessObject bo = new BusinessObject(type.TypeName);
             foreach (XAttribute attribute in element.Attributes())
-                if (type.Tags.TryGetValue(attribute.Name.LocalName, out TagInfo tag) && tag.TypeIndex < 0)
+                foreach (TagInfo tag in type.Tags.FindAll(t => t.Tag == attribute.Name.LocalName && t.TypeIndex < 0))
                 {
                     bo.m_data.Members[tag.Member] = attribute.Value;
                     bo.m_data.Tags[tag.Member] = tag.Tag;
                     bo.m_data.Attributes.Add(tag.Member);
                 }
             foreach (XElement child in element.Elements())
-            {
-                if (!type.Tags.TryGetValue(child.Name.LocalName, out TagInfo tag))
-                    continue;
-                object value = tag.TypeIndex < 0 ? child.Value
-                    : fromXml(child, typeOf(type.TypeElements[tag.TypeIndex]));
-                if (tag.Vector >= 0)
-                    bo.vector(tag.Member, tag.Tag, tag.Vector).Add(value);
-                else
+                foreach (TagInfo tag in type.Tags.FindAll(t => t.Tag == child.Name.LocalName))
                 {
-                    bo.m_data.Members[tag.Member] = value;
-                    bo.m_data.Tags[tag.Member] = tag.Tag;
+                    object value = tag.TypeIndex < 0 ? child.Value
+                        : fromXml(child, typeOf(type.TypeElements[tag.TypeIndex]));
+                    if (tag.Vector >= 0)
+                        bo.vector(tag.Member, tag.Tag, tag.Vector).Add(value);
+                    else
+                    {
+                        bo.m_data.Members[tag.Member] = value;
+                        bo.m_data.Tags[tag.Member] = tag.Tag;
+                    }
                 }
-            }
             return bo;
         }
         #endregion

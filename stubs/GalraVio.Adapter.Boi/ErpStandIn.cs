@@ -49,7 +49,7 @@ namespace GalraVio.Adapter.Boi
             string path = Environment.GetEnvironmentVariable("BOI_DATA");
             lock (s_callLog)
             {
-                if (path != s_dataPath)
+                if (s_data == null || path != s_dataPath)
                 {
                     s_data = path != null && File.Exists(path) ? XElement.Load(path) : new XElement("erp");
                     s_dataPath = path;

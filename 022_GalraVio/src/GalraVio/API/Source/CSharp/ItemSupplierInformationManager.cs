@@ -81,7 +81,7 @@ public class ItemSupplierInformationManager : BusinessObjectManager
 
 	private static BusinessObjectManager.BaanSqlQuerySpec s_bsq_ListSICItemSuppliersForPlanner = new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT tdipu001.item, tdipu001.prip, tdipu001.ccur, 
                     tdipu010.otbp :otbp, tdipu010.sfbp :sfbp, tdipu010.efdt :efdt, tdipu010.exdt :exdt, 
-                    tdipu010.srcp :srcp, tdipu010.qimf :qimf, tdipu010.qimi :qpmi, tdipu010.qima :qima, 
+                    tdipu010.srcp :srcp, tdipu010.qimf :qimf, tdipu010.qimi :qimi, tdipu010.qima :qima, 
                     tdipu010.ipti :ipti, tdipu010.iptu :iptu, tdipu010.sfti :sftm, tdipu010.sftu :sftu, 
                     tdipu010.suti :suti, tdipu010.sutu :sutu 
             FROM   tdipu001, tdipu010, tcibd200 
