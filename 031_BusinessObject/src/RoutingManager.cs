@@ -440,7 +440,7 @@ public class RoutingManager : BusinessObjectManager
 		m_layout = null;
 		s_bsq_ShowItemProductionData = new BaanSqlQuerySpec("SELECT *             FROM   tiipd001              WHERE  tiipd001._index1 = {:ManufacturedItem}", "ShowItemProductionData", m_layout, Type.GetType("ItemProductionData"));
 		m_parameters = new BaanSqlQueryParameterSpec[]{
-			new BaanSqlQueryParameterSpec("Item", "string", "tiipd001.item"),
+			new BaanSqlQueryParameterSpec("ManufacturedItem", "string", "tiipd001.item"),
 			new BaanSqlQueryParameterSpec("RoutingCode", "string", "tirou101.opro"),
 			new BaanSqlQueryParameterSpec("EnterpriseUnit", "string", null),
 			new BaanSqlQueryParameterSpec("Cluster", "string", null)
@@ -517,7 +517,7 @@ public class RoutingManager : BusinessObjectManager
 		m_layout = null;
 		s_bsq_ShowOperation = new BaanSqlQuerySpec("SELECT * FROM tirou102 WHERE tirou102._index1 = {:ManufacturedItem, :RoutingCode, :Operation, :SequenceNumber}", "ShowOperation", m_layout, Type.GetType("RoutingOperations"));
 		m_parameters = new BaanSqlQueryParameterSpec[]{
-			new BaanSqlQueryParameterSpec("Item", "string", "tiipd001.item"),
+			new BaanSqlQueryParameterSpec("ManufacturedItem", "string", "tiipd001.item"),
 			new BaanSqlQueryParameterSpec("RoutingCode", "string", "tirou101.opro"),
 			new BaanSqlQueryParameterSpec("EnterpriseUnit", "string", null),
 			new BaanSqlQueryParameterSpec("Operation", "i2", null),
@@ -570,7 +570,7 @@ public class RoutingManager : BusinessObjectManager
 		m_layout = null;
 		s_bsq_ShowGenericRouting = new BaanSqlQuerySpec("SELECT * FROM tipcf320 WHERE tipcf320._index1 = {:ManufacturedItem, :Operation, :SequenceNumber}", "ShowGenericRouting", m_layout, Type.GetType("GenericRouting"));
 		m_parameters = new BaanSqlQueryParameterSpec[]{
-			new BaanSqlQueryParameterSpec("Item", "string", "tiipd001.item"),
+			new BaanSqlQueryParameterSpec("ManufacturedItem", "string", "tiipd001.item"),
 			new BaanSqlQueryParameterSpec("EnterpriseUnit", "string", null),
 			new BaanSqlQueryParameterSpec("Operation", "i2", null),
 			new BaanSqlQueryParameterSpec("SequenceNumber", "i4", null)
