@@ -15,6 +15,15 @@ static class Erp
     {
     }
 
+    // a text per record that the iterator gives
+    public static string[] All<T>(dynamic iterator, Func<T, string> text)
+    {
+        System.Collections.Generic.List<string> found = new System.Collections.Generic.List<string>();
+        while (iterator.hasMoreElements())
+            found.Add(text((T)iterator.nextElement()));
+        return found.ToArray();
+    }
+
     // the last DLL call of the function that reached the stand-in
     public static ErpStandIn.DllCall LastCall(string function)
     {

@@ -88,16 +88,36 @@ namespace GalraVio.Adapter.Boi
 
         private static List<Func<XElement, bool>> where(string sql, string main, XElement rows, List<Parameter> parameters)
         {
-            List<Func<XElement, bool>> conditions = new List<Func<XElement, bool>>();
             Match whereKeyword = Regex.Match(sql, @"\bwhere\b", RegexOptions.IgnoreCase);
             if (!whereKeyword.Success)
-                return conditions;
+                return new List<Func<XElement, bool>>();
             string clause = sql.Substring(whereKeyword.Index);
+            List<Func<XElement, bool>> conditions = new List<Func<XElement, bool>>();
+            // a parenthesis of simple conditions joined by OR is met when one of them is
+            foreach (Match group in Regex.Matches(clause, @"\(([^()]*)\)"))
+            {
+                string[] parts = Regex.Split(group.Groups[1].Value, @"\s+or\s+", RegexOptions.IgnoreCase);
+                List<List<Func<XElement, bool>>> each = parts.Select(part => simple(part, main, rows, parameters)).ToList();
+                if (parts.Length < 2 || each.Any(c => c.Count != 1))
+                    continue;
+                conditions.Add(row => each.Any(c => c[0](row)));
+                clause = clause.Replace(group.Value, "");
+            }
+            conditions.AddRange(simple(clause, main, rows, parameters));
+            return conditions;
+        }
+
+        // the simple conditions on the main table in the text
+        private static List<Func<XElement, bool>> simple(string clause, string main, XElement rows, List<Parameter> parameters)
+        {
+            List<Func<XElement, bool>> conditions = new List<Func<XElement, bool>>();
             string t = Regex.Escape(main) + @"\.";
             RegexOptions ignore = RegexOptions.IgnoreCase;
             foreach (Match m in Regex.Matches(clause, t + @"_index(\d+)\s+inrange\s*\{([^}]*)\}\s*and\s*\{([^}]*)\}", ignore))
-                foreach (var (column, low, high) in index(rows, m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value, parameters))
-                    conditions.Add(row => compare(row, column, low) >= 0 && compare(row, column, high) <= 0);
+            {
+                var positions = index(rows, m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value, parameters).ToList();
+                conditions.Add(row => key(row, positions, false) >= 0 && key(row, positions, true) <= 0);
+            }
             foreach (Match m in Regex.Matches(clause, t + @"_index(\d+)\s*=\s*\{([^}]*)\}", ignore))
                 foreach (var (column, value, _) in index(rows, m.Groups[1].Value, m.Groups[2].Value, m.Groups[2].Value, parameters))
                     conditions.Add(row => compare(row, column, value) == 0);
@@ -129,6 +149,18 @@ namespace GalraVio.Adapter.Boi
                 case ">": return order > 0;
                 default: return order >= 0;
             }
+        }
+
+        // the row's key against the range's low or high key, compared column by column until one differs
+        private static int key(XElement row, List<(string, Parameter, Parameter)> positions, bool high)
+        {
+            foreach (var (column, low, top) in positions)
+            {
+                int order = compare(row, column, high ? top : low);
+                if (order != 0)
+                    return order;
+            }
+            return 0;
         }
 
         // the index's columns paired with the values at the positions that hold a parameter, number or quoted string
