@@ -162,8 +162,8 @@ public class ItemSupplierInformationManager : BusinessObjectManager
                  BUFFER 100 ROWS", "ListSupplyTimeByClusterForPlanner", (BusinessObjectManager.BaanSqlQueryLayoutSpec) null, Type.GetType("ItemPurchaseData"));
 
 	private static BusinessObjectManager.BaanSqlQuerySpec s_bsq_Show = new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT tdipu001.*
-            FROM   tdipu01 
-            WHERE  tdipu010._index1 = {:Item}", "Show", (BusinessObjectManager.BaanSqlQueryLayoutSpec) null, Type.GetType("ItemPurchaseData"));
+            FROM   tdipu001 
+            WHERE  tdipu001._index1 = {:Item}", "Show", (BusinessObjectManager.BaanSqlQueryLayoutSpec) null, Type.GetType("ItemPurchaseData"));
 
 	static ItemSupplierInformationManager()
 	{
