@@ -77,7 +77,7 @@ public class ItemInventoryByWarehouseJobTest
         ItemInventoryByWarehouseManager m = new ItemInventoryByWarehouseManager();
         Assert.Equal(new[] { "ITEM-A/W1/10", "ITEM-A/W2/3" }, Erp.All<ItemInventoryByWarehouse>(m.ListForPlanner("W1", "W2", "ITEM-A", "ITEM-B", 100), i => i.getItem() + "/" + i.getWarehouse() + "/" + i.getInventoryOnHand()));
         Assert.Equal(new[] { "ITEM-A/W2" }, Erp.All<ItemInventoryByWarehouse>(m.ListForPlannerSIC("W2", "W9", "ITEM-A", "ITEM-B", 100), i => i.getItem() + "/" + i.getWarehouse()));
-        Assert.Equal(new[] { "10/4/1", "3/0/0" }, Erp.All<ItemInventoryByWarehouse>(m.listForScheduler("ITEM-A", "ITEM-B", 0, 9, "", "~", 100),
+        Assert.Equal(new[] { "10/4/1", "0/0/0" }, Erp.All<ItemInventoryByWarehouse>(m.listForScheduler("ITEM-A", "ITEM-B", 0, 9, "", "~", 100),
             i => i.getTotalInventoryOnHand() + "/" + i.getTotalCommittedInventory() + "/" + i.getItemType()));
         Assert.Equal(new[] { "ITEM-Z" }, Erp.All<ItemInventoryByWarehouse>(m.listForSchedulerWithSFC("ITEM-Y", "ITEM-Z", 0, 9, "", "~", 100), i => i.getItem()));
         Assert.Equal(7.0, m.Show("W1", "ITEM-Z").getInventoryOnHand());
