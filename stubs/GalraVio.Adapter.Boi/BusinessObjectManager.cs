@@ -205,7 +205,7 @@ namespace GalraVio.Adapter.Boi
             foreach (XElement row in rows)
                 foreach (BaanSqlQuerySubLayoutSpec sub in spec.layoutDef.subLayouts)
                 {
-                    object[] values = sub.childQuery.parameters.Select(p => (object)childValue(p, spec.layoutDef.table, row, parameters)).ToArray();
+                    object[] values = sub.childQuery.parameters.Select(p => (object)childValue(p, row, parameters)).ToArray();
                     List<ErpStandIn.Parameter> childParameters = queryParameters(sub.childQuery, values);
                     List<XElement> children = nest(sub.childQuery, childParameters, ErpStandIn.query(sub.childQuery.query, childParameters)(int.MaxValue));
                     row.Add(children.Select(c => new XElement(c) { Name = sub.layout.table }));
@@ -213,11 +213,11 @@ namespace GalraVio.Adapter.Boi
             return rows;
         }
 
-        // the parent row's field named by the column, where the column is of the parent's table; else the parent's value
-        private static string childValue(BaanSqlQueryParameterSpec p, string table, XElement row, List<ErpStandIn.Parameter> parameters)
+        // the parent row's field named by the column (the part after the dot); else the parent's value of that name
+        private static string childValue(BaanSqlQueryParameterSpec p, XElement row, List<ErpStandIn.Parameter> parameters)
         {
-            string[] column = (p.column ?? "").Split('.');
-            XElement field = column.Length == 2 && column[0] == table ? row.Element(column[1]) : null;
+            string name = p.column?.Substring(p.column.IndexOf('.') + 1);
+            XElement field = string.IsNullOrEmpty(name) ? null : row.Element(name);
             return field != null ? field.Value : parameters.FirstOrDefault(q => q.Name == p.name)?.Value;
         }
         #endregion

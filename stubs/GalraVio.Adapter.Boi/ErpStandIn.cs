@@ -97,22 +97,23 @@ namespace GalraVio.Adapter.Boi
             foreach (Match group in Regex.Matches(clause, @"\(([^()]*)\)"))
             {
                 string[] parts = Regex.Split(group.Groups[1].Value, @"\s+or\s+", RegexOptions.IgnoreCase);
-                List<List<Func<XElement, bool>>> each = parts.Select(part => simple(part, main, rows, parameters)).ToList();
+                List<List<Func<XElement, bool>>> each = parts.Select(part => simple(sql, part, main, rows, parameters)).ToList();
                 if (parts.Length < 2 || each.Any(c => c.Count != 1))
                     continue;
                 conditions.Add(row => each.Any(c => c[0](row)));
                 clause = clause.Replace(group.Value, "");
             }
-            conditions.AddRange(simple(clause, main, rows, parameters));
+            conditions.AddRange(simple(sql, clause, main, rows, parameters));
             return conditions;
         }
 
         // the simple conditions on the main table in the text
-        private static List<Func<XElement, bool>> simple(string clause, string main, XElement rows, List<Parameter> parameters)
+        private static List<Func<XElement, bool>> simple(string sql, string clause, string main, XElement rows, List<Parameter> parameters)
         {
             List<Func<XElement, bool>> conditions = new List<Func<XElement, bool>>();
-            string t = Regex.Escape(main) + @"\.";
             RegexOptions ignore = RegexOptions.IgnoreCase;
+            // in a query of one table, a column may stand without its table
+            string t = Regex.IsMatch(sql, @"\bfrom\s+\w+\s+where\b", ignore) ? @"(?<![\w.])(?:" + Regex.Escape(main) + @"\.)?" : Regex.Escape(main) + @"\.";
             foreach (Match m in Regex.Matches(clause, t + @"_index(\d+)\s+inrange\s*\{([^}]*)\}\s*and\s*\{([^}]*)\}", ignore))
             {
                 var positions = index(rows, m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value, parameters).ToList();

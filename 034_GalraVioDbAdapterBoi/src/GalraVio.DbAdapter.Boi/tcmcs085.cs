@@ -160,7 +160,7 @@ public class SetupClassesManager: BusinessObjectManager
 				+ "              where   tcmcs085._index1 = {:setupClass}", "show", new BaanSqlQueryLayoutSpec("tcmcs085", false), typeof(SetupClasses));
 		q_paramDefs = new BaanSqlQueryParameterSpec[2];
 		q_paramDefs[0] = new BaanSqlQueryParameterSpec("setupClass", "string", "tcmcs085.spcl");
-		q_paramDefs[1] = new BaanSqlQueryParameterSpec("setupState", "string", "tcmcs086.spcl");
+		q_paramDefs[1] = new BaanSqlQueryParameterSpec("setupState", "string", "tcmcs086.spst");
 		q_bsq_show0.setParameters(q_paramDefs);
 		s_bsq_show = q_bsq_show0;
 		q_layoutDef0 = null;
@@ -177,7 +177,7 @@ public class SetupClassesManager: BusinessObjectManager
 				+ "              where   tcmcs086._index1 = {:setupClass ,:setupState}", "showSetupStateByClass", null, typeof(SetupStates));
 		q_paramDefs = new BaanSqlQueryParameterSpec[2];
 		q_paramDefs[0] = new BaanSqlQueryParameterSpec("setupClass", "string", "tcmcs085.spcl");
-		q_paramDefs[1] = new BaanSqlQueryParameterSpec("setupState", "string", "tcmcs086.spcl");
+		q_paramDefs[1] = new BaanSqlQueryParameterSpec("setupState", "string", "tcmcs086.spst");
 		q_bsq_showSetupStateByClass0.setParameters(q_paramDefs);
 		s_bsq_showSetupStateByClass = q_bsq_showSetupStateByClass0;
 		q_layoutDef0 = new BaanSqlQueryLayoutSpec("tcmcs085", false);
