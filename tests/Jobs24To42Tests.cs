@@ -1,4 +1,5 @@
 using System;
+using GalraVio.Adapter;
 using GalraVio.Adapter.Boi;
 using Xunit;
 
@@ -183,5 +184,212 @@ public class WarehousesJobTest
         Warehouses shown = m.Show("W1");
         Assert.Equal("CAL1", shown.getCalendarCode());
         Assert.Equal(1, shown.getIncludeInEnterprisePlanning());
+    }
+}
+
+public class PlannedInventoryTransactionsByItemJobTest
+{
+    public PlannedInventoryTransactionsByItemJobTest() => Erp.Use();
+
+    static string Line(PlannedInventoryTransactionsByItem t) => t.getOrderNumber() + "/" + t.getPosition() + "/" + t.getItem();
+
+    [Fact]
+    public void ListsEachKindOfPlannedTransaction()
+    {
+        PlannedInventoryTransactionsByItemManager m = new PlannedInventoryTransactionsByItemManager();
+        string[] sfc = { "SFC100/10/MAT-1", "SFC100/20/MAT-2" };
+        string[] all = { "SFC100/10/MAT-1", "SFC100/20/MAT-2", "PUR200/10/ITEM-A" };
+        // order type, or a range of the index
+        Assert.Equal(sfc, Erp.All<PlannedInventoryTransactionsByItem>(m.ListProjectToWarehouseForPlanner(1, 0, 100), Line));
+        Assert.Equal(sfc, Erp.All<PlannedInventoryTransactionsByItem>(m.ListProjectToWarehouseForPlannerForPhase(1, 0, 100, "P1"), Line));
+        Assert.Equal(sfc, Erp.All<PlannedInventoryTransactionsByItem>(m.ListProjectWarehouseToWarehouseForPlanner(1, 0, 100), Line));
+        Assert.Equal(sfc, Erp.All<PlannedInventoryTransactionsByItem>(m.ListProjectWarehouseToWarehouseForPlannerForPhase(1, 0, 100, "P1"), Line));
+        Assert.Equal(new[] { "PUR200/10/ITEM-A" }, Erp.All<PlannedInventoryTransactionsByItem>(m.ListWarehouseToProjectWarehouseForPlanner(2, 0, 100), Line));
+        Assert.Equal(new[] { "PUR200/10/ITEM-A" }, Erp.All<PlannedInventoryTransactionsByItem>(m.ListWarehouseToProjectWarehouseForPlannerForPhase(2, 0, 100, "P1"), Line));
+        Assert.Equal(new[] { "SFC100/20/MAT-2" }, Erp.All<PlannedInventoryTransactionsByItem>(m.ListTransferOrdersForPlanner(1, 1, "SFC100", "SFC100", 2, 2, 15, 99, 0, 9, 0, 9, 0, 100), Line));
+        Assert.Equal(all, Erp.All<PlannedInventoryTransactionsByItem>(m.ListWarehouseOrdersForPlanner(1, 2, "", "~", 0, 9, 0, 99, 0, 9, 0, 9, 100), Line));
+        Assert.Equal(new[] { "PUR200/10/ITEM-A" }, Erp.All<PlannedInventoryTransactionsByItem>(m.listForScheduler(2, 2, "", "~", 0, 9, 0, 99, 0, 9, 0, 9, "", "~", 100), Line));
+        // the order kind is an enum constant that the stand-in does not evaluate
+        foreach (PlannedInventoryTransactionsByItemIterator it in new[] { m.ListReworkOrdersForPlanner(100), m.ListManualServiceOrdersForPlanner(100),
+            m.ListPurchaseOrdersForPlanner(100), m.ListServiceOrdersForPlanner(100), m.ListManualSalesOrdersForPlanner(100), m.ListSICPurchaseOrdersForPlanner(100),
+            m.ListSalesContractsForPlanner(100), m.ListSalesOrdersForPlanner(0, 1, 100), m.ListManualPurchaseOrdersForPlanner(100),
+            m.ListSICManualPurchaseOrdersForPlanner(100), m.ListSalesSchedulesForPlanner(100), m.ListSalesQuotationsForPlanner(100) })
+            Assert.Equal(all, Erp.All<PlannedInventoryTransactionsByItem>(it, Line));
+        Assert.Equal(2.5, m.Show(1, "SFC100", 2, 10, 1, 0).getPrice());
+    }
+
+    [Fact]
+    public void NestsTheCostPricesOfTheProjectMaterial()
+    {
+        PlannedInventoryTransactionsByItemManager m = new PlannedInventoryTransactionsByItemManager();
+        foreach (PlannedInventoryTransactionsByItemIterator it in new[] { m.ListWarehouseToProjectForPlanner(1, 0, 100), m.ListWarehouseToProjectForPlannerForPhase(1, 0, 100, "P1") })
+        {
+            PlannedInventoryTransactionsByItem first = it.nextElement();
+            Assert.Equal(1, first.sizeCostPrices());
+            Assert.Equal(12.5, first.getCostPricesAt(0).getCostPrice());
+            Assert.Equal(3.0, it.nextElement().getCostPricesAt(0).getCostPrice());
+        }
+    }
+}
+
+public class ProductionOrdersJobTest
+{
+    public ProductionOrdersJobTest() => Erp.Use();
+
+    [Fact]
+    public void ListsOrdersWithTheirOperationsMaterialAndLinkedLines()
+    {
+        ProductionOrdersManager m = new ProductionOrdersManager();
+        foreach (ProductionOrdersIterator it in new[] { m.ListForPlanner("SFC100", "SFC200", 100), m.ListCompletedForPlanner("SFC100", "SFC200", 100) })
+        {
+            ProductionOrders order = it.nextElement();
+            Assert.Equal("ITEM-A", order.getItem());
+            Assert.Equal(2, order.sizeProductionPlanning());
+            Assert.Equal("WC02", order.getProductionPlanningAt(1).getWorkCenter());
+            Assert.Equal(100f, order.getEstimatedAndActualMaterialCostsAt(0).getPercentageRequired());
+            Assert.Equal(new[] { "MAT-1", "MAT-2" }, new[] { order.getSICEstimatedAndActualMaterialCostsAt(0).getSubItem(), order.getSICEstimatedAndActualMaterialCostsAt(1).getSubItem() });
+            Assert.Equal(new DateTime(2026, 6, 15), order.getLinkedOrderLineDataAt(0).getPlannedDeliveryDate());
+            Assert.Equal(1, it.nextElement().sizeProductionPlanning());
+            Assert.False(it.hasMoreElements());
+        }
+        Assert.Equal(new[] { "10", "20" }, Erp.All<ProductionPlanning>(m.ListOperationForPlanner("SFC100"), p => p.getOperation().ToString()));
+        Assert.Equal(new[] { "MAT-1" }, Erp.All<EstimatedAndActualMaterialCosts>(m.ListEstMatlForPlanner("SFC100", 100), c => c.getSubItem()));
+        Assert.Equal(new[] { "MAT-1", "MAT-2" }, Erp.All<SICEstimatedAndActualMaterialCosts>(m.ListSICEstMatlForPlanner("SFC100"), c => c.getSubItem()));
+        Assert.Equal(new[] { "20" }, Erp.All<LinkedOrderLineData>(m.ListLinkedOrderLineDataFromPlanner("SFC100"), l => l.getOperation().ToString()));
+        Assert.Equal(3, m.ShowOperation("SFC100", 10).getOperationStatus());
+        Assert.Equal(7, m.Show("SFC200").getOrderStatus());
+    }
+
+    [Fact]
+    public void QueriesByDllGiveTheOrdersAndLogTheCallersValues()
+    {
+        ProductionOrdersManager m = new ProductionOrdersManager();
+        Assert.Equal(new[] { "SFC100", "SFC200", "SFC900" }, Erp.All<ProductionOrders>(m.listForScheduler("SFC100", "SFC900", "A", "Z", 1, 9, 10, 90, 0, 5, 1, 99, "CL1", "CL9"), o => o.getProductionOrder()));
+        Assert.Equal(new[] { "SFC100", "SFC900", "A", "Z", "1", "9", "10", "90", "0", "5", "1", "99", "CL1", "CL9" }, Erp.LastCall("tiboidll100010.listforscheduler").Values);
+        Assert.Equal(3, Erp.All<ProductionOrders>(m.listForSchedulerCF("SFC100", "SFC900", "A", "Z", 1, 9, 10, 90, 0, 5, "SC1", "SC9", 1, 99, "CL1", "CL9"), o => o.getProductionOrder()).Length);
+        Assert.Equal(new[] { "SFC100", "SFC900", "A", "Z", "1", "9", "10", "90", "0", "5", "SC1", "SC9", "1", "99", "CL1", "CL9" }, Erp.LastCall("tiboidll100010.listforschedulercf").Values);
+    }
+}
+
+public class RoutingJobTest
+{
+    public RoutingJobTest() => Erp.Use();
+
+    [Fact]
+    public void ListsItemRoutingsWithTheirOperationsAndWorkCenters()
+    {
+        RoutingManager m = new RoutingManager();
+        foreach (ItemProductionDataIterator it in new[] { m.ListRoutingForPlanner("ITEM-A", "ITEM-B", 100), m.ListRoutingByEnterpriseUnitForPlanner("ITEM-A", "ITEM-B", "X", 100, "S1") })
+        {
+            ItemProductionData item = it.nextElement();
+            Assert.Equal("R1", item.getRoutingCode());
+            Assert.Equal(2, item.sizeRoutingOperations());
+            Assert.Equal(new[] { "WC01", "WC03" }, new[] { item.getRoutingOperationsAt(0).getWorkcentersByTaskAt(0).getWorkCenter(), item.getRoutingOperationsAt(0).getWorkcentersByTaskAt(1).getWorkCenter() });
+            Assert.Equal("ITEM-B", it.nextElement().getItem());
+        }
+        Assert.Equal(new[] { "ITEM-A/1", "ITEM-B/1" }, Erp.All<ItemProductionData>(m.ListGenericRoutingForPlanner("ITEM-A", "ITEM-B", 100), i => i.getItem() + "/" + i.sizeGenericRouting()));
+        Assert.Equal(new[] { "ITEM-A/1" }, Erp.All<ItemProductionData>(m.ListGenericRoutingByEnterpriseUnitForPlanner("ITEM-A", "ITEM-A", 100, "S1"), i => i.getItem() + "/" + i.sizeGenericRouting()));
+        Assert.Equal(new[] { "ITEM-A", "ITEM-B" }, Erp.All<ItemProductionData>(m.ListOrderLeadTimeForPlanner("ITEM-A", "ITEM-B", 100), i => i.getItem()));
+        Assert.Equal(new[] { "ITEM-Z" }, Erp.All<ItemProductionData>(m.ListOrderLeadTimeByEnterpriseUnitForPlanner("ITEM-C", "ITEM-Z", 100, "S1"), i => i.getItem()));
+        Assert.Equal(new[] { "T02" }, Erp.All<GenericRouting>(m.ListGenericRoutingByItemForPlanner("ITEM-B", 100), g => g.getTask()));
+        Assert.Equal(new[] { "WC01", "WC03" }, Erp.All<WorkcentersByTask>(m.ListWorkcentersByTaskForPlanner("T01"), w => w.getWorkCenter()));
+    }
+
+    [Fact]
+    public void ListsStandardRoutingsAndShowsRoutingData()
+    {
+        RoutingManager m = new RoutingManager();
+        Assert.Equal(new[] { "ITEM-A", "ITEM-B" }, Erp.All<ItemProductionData>(m.ListStdRoutingForPlanner("ITEM-A", "ITEM-B", 100), i => i.getItem()));
+        Assert.Equal(new[] { "ITEM-A" }, Erp.All<ItemProductionData>(m.ListStdRoutingByEnterpriseUnitForPlanner("ITEM-A", "ITEM-A", 100, "S1"), i => i.getItem()));
+        foreach (RoutingIterator it in new[] { m.listForScheduler("ITEM-A", "ITEM-B", "", "~"), m.listForSchedulerWithSFC("ITEM-A", "ITEM-B", "", "~") })
+        {
+            Routing r = it.nextElement();
+            Assert.Equal("Frame routing", r.getRoutingDescription());
+            Assert.Equal(new[] { "T01", "T02" }, new[] { r.getRoutingOperationsAt(0).getTask(), r.getRoutingOperationsAt(1).getTask() });
+            Assert.Equal("R2", it.nextElement().getRoutingCode());
+            Assert.False(it.hasMoreElements());
+        }
+        Assert.Equal(2, m.Show("ITEM-A", "R1", "EU1").getStandardRouting());
+        Assert.Equal("R2", m.ShowItemProductionData("ITEM-B", "R2", "EU1", "CL1").getRoutingCode());
+        Assert.Equal(4.0, m.ShowOperation("ITEM-A", "R1", "EU1", 20, 1).getCycleTime());
+        Assert.Equal("WC02", m.ShowGenericRouting("ITEM-B", "EU1", 10, 1).getWorkCenter());
+
+        SelectionCriteria criteria = new SelectionCriteria();
+        Assert.Equal(new[] { "ITEM-A/R1", "ITEM-B/R2", "ITEM-Z/R9" }, Erp.All<Routing>(m.NetChange("SUB2", 1, "STORE", 0, 3, criteria), r => r.getManufacturedItem() + "/" + r.getRoutingCode()));
+        Assert.Equal(new[] { "SUB2", "1", "STORE", "0", "3" }, Erp.LastCall("danchboi.retrieve.get.changes").Values);
+    }
+}
+
+public class SalesOrdersJobTest
+{
+    public SalesOrdersJobTest() => Erp.Use();
+
+    [Fact]
+    public void ShowsOrderLinesAndUpdatesThem()
+    {
+        SalesOrdersManager m = new SalesOrdersManager();
+        SalesOrderLines line = m.ShowSalesOrderLinesForPlanner("SO100", 20, 0);
+        Assert.Equal("ITEM-B", line.getItem());
+        Assert.Equal(2.0, line.getOrderedQuantity());
+        SalesOrderLineDetails details = m.ShowSalesOrderLinesDetails("SO100", 10, 0);
+        Assert.Equal("W1", details.getShippingWarehouse());
+        Assert.Equal(5.0, details.getQuantity());
+
+        UpdateSalesOrderLineWrapper update = new UpdateSalesOrderLineWrapper();
+        update.addSalesOrderLineDetails(details);
+        Assert.Equal(0, m.UpdateSalesOrderLineForPlanner(update).getSalesOrderLinesReturn());
+        Assert.Equal("SO100", Erp.LastCall("tdboidll0003.UpdateSalesOrderLine").BusinessObjects[0].Element("SalesOrderLineDetails").Element("OrderNumber").Value);
+    }
+}
+
+public class SourcingStrategyJobTest
+{
+    public SourcingStrategyJobTest() => Erp.Use();
+
+    [Fact]
+    public void ListsStrategiesWithTheirProductionPurchaseAndDistribution()
+    {
+        SourcingStrategyManager m = new SourcingStrategyManager();
+        DateTime day = new DateTime(2026, 6, 1, 0, 0, 0, DateTimeKind.Utc);
+        SourcingStrategyIterator it = m.ListForPlanner("SCS1", day, 100);
+        SourcingStrategy s = it.nextElement();
+        Assert.False(it.hasMoreElements());
+        Assert.Equal("PI-1", s.getPlanItem());
+        Assert.Equal(60f, s.getProduction());
+        Assert.Equal("R1", s.getProductionStrategyAt(0).getRoutingCode());
+        Assert.Equal("BP01", s.getPurchaseStrategyAt(0).getBuyFromBP());
+        Assert.Equal(new[] { "CL2", "CL3" }, new[] { s.getDistributionStrategyAt(0).getCluster(), s.getDistributionStrategyAt(1).getCluster() });
+
+        Assert.Equal("SCS1", m.ShowSupplyChainStrategy("SCS1", day).getSupplyChainStrategy());
+        Assert.Null(m.ShowSupplyChainStrategy("SCS1", new DateTime(2028, 1, 1)));
+        Assert.Equal(100f, m.Show("SCS1", "PI-2").getProduction());
+        Assert.Equal(new[] { "2" }, Erp.All<ProductionStrategy>(m.ListProductionStrategyForPlanner("ITEM-A"), p => p.getOrderQtyDependentRouting().ToString()));
+        Assert.Equal(new[] { "40" }, Erp.All<PurchaseStrategy>(m.ListPurchaseStrategyForPlanner("ITEM-A"), p => p.getSourcingPercentage().ToString()));
+        Assert.Equal(new[] { "70", "30" }, Erp.All<DistributionStrategy>(m.ListDistributionStrategyForPlanner(1, "ITEM-A"), d => d.getSourcingPercentage().ToString()));
+    }
+}
+
+public class SupplyingRelationshipsJobTest
+{
+    public SupplyingRelationshipsJobTest() => Erp.Use();
+
+    static string Line(SupplyingRelationships r) => r.getReceivingItem() + "/" + r.getSequenceNumber() + "/" + r.getSupplyingCluster();
+
+    [Fact]
+    public void ListsRelationshipsWithTheirSourcingStrategy()
+    {
+        SupplyingRelationshipsManager m = new SupplyingRelationshipsManager();
+        string[] cl1 = { "ITEM-A/1/CL2", "ITEM-A/2/CL3" };
+        Assert.Equal(cl1, Erp.All<SupplyingRelationships>(m.ListForPlanner(1, 1, "CL1", "CL1", "", "~", "", "~", 0, 9, 100), Line));
+        Assert.Equal(cl1, Erp.All<SupplyingRelationships>(m.ListByClusterForPlanner(1, 1, "CL1", "CL1", "", "~", 0, 9, 100), Line));
+        Assert.Equal(new[] { "ITEM-Z/1/CL1" }, Erp.All<SupplyingRelationships>(m.ListByClusterWithSourcingStrategyForPlanner(2, 2, "", "~", "", "~", "", "~", 0, 9, 100), Line));
+        SupplyingRelationshipsIterator it = m.ListWithSourcingStrategyForPlanner(1, 1, "CL1", "CL1", "", "~", "", "~", 0, 9, 100);
+        SupplyingRelationships first = it.nextElement();
+        Assert.Equal(100f, first.getDistributionSourcingStrategy().getPercentage());
+        Assert.Equal(2.0, first.getSupplyLeadTime());
+        Assert.Equal(30f, m.Show(1, "CL1", "GRP", "ITEM-A", 2).getPercentage());
+        Assert.Equal("ITEM-A", m.ShowSourcingStrategyForPlanner("ITEM-A", "CL1", 1).getReceivingItem());
+        Assert.Null(m.ShowSourcingStrategyForPlanner("ITEM-A", "CL2", 1));
+        Assert.Equal(100f, m.ShowSourcingStrategyClusterForPlanner("ITEM-A", "CL1").getPercentage());
     }
 }
