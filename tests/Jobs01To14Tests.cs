@@ -143,8 +143,10 @@ public class PlannedMaterialTransactionsJobTest
     public void ListsAndShowsProjectMaterial()
     {
         PlannedMaterialTransactionsManager m = new PlannedMaterialTransactionsManager();
-        Assert.Equal(new[] { "PRJ1/MAT-1/4", "PRJ1/MAT-2/6" },
-            Erp.All<PlannedMaterialTransactions>(m.ListForPlanner("PRJ1", "PRJ1", "", "~", "", "~", 100), t => t.getProject() + "/" + t.getItem() + "/" + t.getPlannedQuantity()));
+        // each with the cost prices of its project, item and activity
+        Assert.Equal(new[] { "PRJ1/MAT-1/4/12.5", "PRJ1/MAT-2/6/" },
+            Erp.All<PlannedMaterialTransactions>(m.ListForPlanner("PRJ1", "PRJ1", "", "~", "", "~", 100),
+                t => t.getProject() + "/" + t.getItem() + "/" + t.getPlannedQuantity() + "/" + (t.sizeCostPrices() > 0 ? t.getCostPricesAt(0).getCostPrice().ToString() : "")));
         Assert.Equal(new[] { "PRJ2/MAT-1" },
             Erp.All<PlannedMaterialTransactions>(m.ListForPlannerForPhase("PRJ2", "PRJ9", "MAT-1", "MAT-1", "", "~", 100, "P1"), t => t.getProject() + "/" + t.getItem()));
         PlannedMaterialTransactions shown = m.Show("PRJ1", "MAT-2", new DateTime(2026, 3, 2, 8, 0, 0, DateTimeKind.Utc), 2);

@@ -393,3 +393,18 @@ public class SupplyingRelationshipsJobTest
         Assert.Equal(100f, m.ShowSourcingStrategyClusterForPlanner("ITEM-A", "CL1").getPercentage());
     }
 }
+
+public class SetupClassesJobTest
+{
+    public SetupClassesJobTest() => Erp.Use();
+
+    // list and show, with their nested states, run in StandInTests
+    [Fact]
+    public void ListsAndShowsTheStatesOfAClass()
+    {
+        SetupClassesManager m = new SetupClassesManager();
+        Assert.Equal(new[] { "ST1", "ST2" }, Erp.All<SetupStates>(m.listSetupStatesByClass("SC1"), s => s.getSetupState()));
+        Assert.Equal("State nine", m.showSetupStateByClass("SC2", "ST9").getSetupStateDescription());
+        Assert.Null(m.showSetupStateByClass("SC1", "ST9"));
+    }
+}
