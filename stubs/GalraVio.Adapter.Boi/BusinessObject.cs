@@ -296,7 +296,7 @@ namespace GalraVio.Adapter.Boi
         private static void checkIndex(List<object> list, int index, int last, string name)
         {
             if (index < 0 || index > last)
-                throw new BOIException("index " + index + " out of range of vector " + name);
+                throw new BOIException("index " + index + " out of range of vector " + (name ?? "of " + (list?.Count ?? 0) + " elements"));
         }
         #endregion
 

@@ -1,12 +1,16 @@
 // A plain stand-in for the ERP server, written for this project: in-process, no network. Its data is the XML
-// file named by the setting BOI_DATA (an environment variable):
+// file named by the setting BOI_DATA (an environment variable), read again when the setting names another file:
 //   <erp>
 //     <table name="tcibd005" _index1="item,aitm">  <row><item>A</item>...</row> ...  </table>
 //     <record name="UTCActualCalendarWrapper"> ...members of a record a DLL function hands back... </record>
 //   </erp>
-// A query keeps the rows of its main table (the first after FROM) that meet the simple conditions on that table;
-// a DLL call is logged and answered with its return value, in-out values and out records; a query by DLL
-// answers the rows of the table named by the result type's tag.
+// A query keeps the rows of its main table (the first after FROM) that meet each simple condition on that table in
+// its WHERE clause: t.col <op> :P, t.col INRANGE :A AND :B, t._indexN = {...} and t._indexN INRANGE {...} AND {...}
+// (index keys compared column by column, over the positions that hold a parameter, number or quoted string); a
+// parenthesis of such conditions joined by OR is met when one of them is; in a query of one table a column may
+// stand without its table. Other conditions are not evaluated. A DLL call is logged and answered with its return
+// value, in-out values and records, and out records from the data; a query by DLL is logged and answered with the
+// rows of the table named by the result type's tag.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
