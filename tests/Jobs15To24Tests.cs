@@ -88,7 +88,9 @@ public class ItemInventoryByWarehouseJobTest
         item.setFieldName("item");
         item.setFrom("ITEM-A");
         criteria.getIn().addParameter(item);
-        Assert.Equal(new[] { "ITEM-A/W1", "ITEM-A/W2", "ITEM-Z/W1" }, Erp.All<ItemInventoryByWarehouse>(m.NetChange("SUB1", 7, "STORE", 1, 2, criteria), i => i.getItem() + "/" + i.getWarehouse()));
+        // a change's action type is an XML attribute of its record
+        Assert.Equal(new[] { "ITEM-A/W1/False/", "ITEM-A/W2/True/U", "ITEM-Z/W1/False/" }, Erp.All<ItemInventoryByWarehouse>(m.NetChange("SUB1", 7, "STORE", 1, 2, criteria),
+            i => i.getItem() + "/" + i.getWarehouse() + "/" + i.hasActionType() + "/" + i.getActionType()));
         ErpStandIn.DllCall call = Erp.LastCall("danchboi.retrieve.get.changes");
         Assert.Contains("ITEM-A", call.BusinessObjects[0].Element("In").Element("Parameter").Element("From").Value);
     }
