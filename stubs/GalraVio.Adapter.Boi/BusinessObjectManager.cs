@@ -233,14 +233,7 @@ namespace GalraVio.Adapter.Boi
         protected Iterator queryByDllIterator(QueryByDllSpec spec, object[] values, BusinessObject[] businessObjects)
         {
             BusinessObject.TypeInfo type = resultType(spec.resultType);
-            List<XElement> rows = ErpStandIn.queryByDll(spec.function, type.TagName, dllParameters(spec, values, businessObjects));
-            int next = 0;
-            return new Iterator(n =>
-            {
-                List<XElement> page = rows.Skip(next).Take(n).ToList();
-                next += page.Count;
-                return page;
-            }, type);
+            return new Iterator(ErpStandIn.queryByDll(spec.function, type.TagName, dllParameters(spec, values, businessObjects)), type);
         }
 
         // the plain values and the records, in parameter-spec order; out records come from the server

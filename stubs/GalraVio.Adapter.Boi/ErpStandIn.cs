@@ -81,10 +81,16 @@ namespace GalraVio.Adapter.Boi
                 List<Func<XElement, bool>> conditions = where(sql, from.Groups[1].Value, rows, parameters);
                 kept = rows.Elements("row").Where(row => conditions.All(c => c(row))).Select(r => new XElement(r)).ToList();
             }
+            return pages(kept);
+        }
+
+        // hands the rows out n at a time
+        private static Func<int, List<XElement>> pages(List<XElement> rows)
+        {
             int next = 0;
             return n =>
             {
-                List<XElement> page = kept.Skip(next).Take(n).ToList();
+                List<XElement> page = rows.Skip(next).Take(n).ToList();
                 next += page.Count;
                 return page;
             };
@@ -247,11 +253,11 @@ namespace GalraVio.Adapter.Boi
         }
 
         // logs the call, and replies with the rows of the table named by the result type's tag
-        internal static List<XElement> queryByDll(string function, string resultTag, List<Parameter> parameters)
+        internal static Func<int, List<XElement>> queryByDll(string function, string resultTag, List<Parameter> parameters)
         {
             log(function, parameters);
             XElement rows = table(resultTag);
-            return rows == null ? new List<XElement>() : rows.Elements("row").Select(r => new XElement(r)).ToList();
+            return pages(rows == null ? new List<XElement>() : rows.Elements("row").Select(r => new XElement(r)).ToList());
         }
 
         private static void log(string function, List<Parameter> parameters)
