@@ -34,8 +34,6 @@ namespace GalraVio.Adapter.Boi
         }
 
         private static readonly Dictionary<string, TypeInfo> s_types = new Dictionary<string, TypeInfo>();
-        private static readonly Dictionary<Type, string[]> s_names = new Dictionary<Type, string[]>();
-        private static readonly Dictionary<Type, Type[]> s_dependencies = new Dictionary<Type, Type[]>();
         private const string DateFormat = "yyyy-MM-ddTHH:mm:ssZ";
 
         private readonly Data m_data;
@@ -56,14 +54,13 @@ namespace GalraVio.Adapter.Boi
         }
 
         #region type registry
+        // the registry keys on type names and reads nested types from initializeTypeInfo: no call needs these two
         public static void setNames(Type type, params string[] names)
         {
-            lock (s_types) s_names[type] = names;
         }
 
         public static void setDependencies(Type type, Type[] dependencies)
         {
-            lock (s_types) s_dependencies[type] = dependencies;
         }
 
         public static void initializeTypeInfo(string typeName, string tagName, int memberCount, int vectorCount, Type[] typeElements, bool isTable)

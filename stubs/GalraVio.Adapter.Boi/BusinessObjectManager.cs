@@ -82,13 +82,12 @@ namespace GalraVio.Adapter.Boi
 
         public class BaanDllCallSpec
         {
-            internal readonly string library, function, returnType;
+            internal readonly string function, returnType;
             internal readonly Type resultType;
             internal BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[0];
 
             public BaanDllCallSpec(string library, string function, string returnType, string elements, Type resultType)
             {
-                this.library = library;
                 this.function = function;
                 this.returnType = returnType;
                 this.resultType = resultType;
@@ -104,7 +103,7 @@ namespace GalraVio.Adapter.Boi
         {
             internal readonly bool isBusinessObject;
             internal readonly ScopeValue scope;
-            internal readonly string name, type, length;
+            internal readonly string name, type;
 
             public BaanDllCallParameterSpec(bool isBusinessObject, ScopeValue scope, string name, string type, string length)
             {
@@ -112,18 +111,14 @@ namespace GalraVio.Adapter.Boi
                 this.scope = scope;
                 this.name = name;
                 this.type = type;
-                this.length = length;
             }
         }
 
         public class QueryByDllSpec : BaanDllCallSpec
         {
-            internal readonly string name;
-
             public QueryByDllSpec(string name, string library, string function, string returnType, string elements, Type resultType)
                 : base(library, function, returnType, elements, resultType)
             {
-                this.name = name;
             }
 
             public void setParameters(QueryByDllParameterSpec[] parameterSpecs)
