@@ -165,8 +165,9 @@ public class TransferredSCSOrdersJobTest
     public void ListsShowsAndDeletesTransferredOrders()
     {
         TransferredSCSOrdersManager m = new TransferredSCSOrdersManager();
-        Assert.Equal(new[] { "PO0001/SFC100" }, Erp.All<TransferredSCSOrders>(m.ListForPlanner(100), o => o.getPlannedOrderNumber() + "/" + o.getOrderNumber()));
-        Assert.Equal("ITEM-A", m.Show(1, "PO0001", 3, "SFC100", 0).getItem());
+        Assert.Equal(new[] { "PO0001/SFC100", "PO0002/SFC200" }, Erp.All<TransferredSCSOrders>(m.ListForPlanner(100), o => o.getPlannedOrderNumber() + "/" + o.getOrderNumber()));
+        Assert.Equal("ITEM-B", m.Show(1, "PO0002", 3, "SFC200", 0).getItem());
+        Assert.Null(m.Show(1, "PO0002", 3, "SFC100", 0));
         Assert.NotNull(m.DeleteAllForPlanner());
         Assert.Empty(Erp.LastCall("cpboi.dll0001.delete.transferred.scs.orders").Values);
     }
@@ -215,6 +216,8 @@ public class PlannedInventoryTransactionsByItemJobTest
             m.ListSalesContractsForPlanner(100), m.ListSalesOrdersForPlanner(0, 1, 100), m.ListManualPurchaseOrdersForPlanner(100),
             m.ListSICManualPurchaseOrdersForPlanner(100), m.ListSalesSchedulesForPlanner(100), m.ListSalesQuotationsForPlanner(100) })
             Assert.Equal(all, Erp.All<PlannedInventoryTransactionsByItem>(it, Line));
+        foreach (PlannedInventoryTransactionsByItemIterator it in new[] { m.ListManualPurchaseOrdersForPlanner(100), m.ListSICManualPurchaseOrdersForPlanner(100) })
+            Assert.Equal(new[] { "0", "0", "20" }, Erp.All<PlannedInventoryTransactionsByItem>(it, t => t.getReceivedQuantityInInventoryUnit().ToString()));
         Assert.Equal(2.5, m.Show(1, "SFC100", 2, 10, 1, 0).getPrice());
     }
 
@@ -222,11 +225,13 @@ public class PlannedInventoryTransactionsByItemJobTest
     public void NestsTheCostPricesOfTheProjectMaterial()
     {
         PlannedInventoryTransactionsByItemManager m = new PlannedInventoryTransactionsByItemManager();
-        foreach (PlannedInventoryTransactionsByItemIterator it in new[] { m.ListWarehouseToProjectForPlanner(1, 0, 100), m.ListWarehouseToProjectForPlannerForPhase(1, 0, 100, "P1") })
+        foreach (PlannedInventoryTransactionsByItemIterator it in new[] { m.ListWarehouseToProjectForPlanner(1, 0, 100), m.ListWarehouseToProjectForPlannerForPhase(1, 0, 100, "P1"),
+            m.ListWarehouseToProjectWarehouseForPlanner(1, 0, 100), m.ListWarehouseToProjectWarehouseForPlannerForPhase(1, 0, 100, "P1") })
         {
             PlannedInventoryTransactionsByItem first = it.nextElement();
             Assert.Equal(1, first.sizeCostPrices());
             Assert.Equal(12.5, first.getCostPricesAt(0).getCostPrice());
+            Assert.Equal("EUR", first.getCostPricesAt(0).getCurrency());
             Assert.Equal(3.0, it.nextElement().getCostPricesAt(0).getCostPrice());
         }
     }
@@ -353,7 +358,6 @@ public class SourcingStrategyJobTest
         DateTime day = new DateTime(2026, 6, 1, 0, 0, 0, DateTimeKind.Utc);
         SourcingStrategyIterator it = m.ListForPlanner("SCS1", day, 100);
         SourcingStrategy s = it.nextElement();
-        Assert.False(it.hasMoreElements());
         Assert.Equal("PI-1", s.getPlanItem());
         Assert.Equal(60f, s.getProduction());
         Assert.Equal("R1", s.getProductionStrategyAt(0).getRoutingCode());
@@ -361,7 +365,7 @@ public class SourcingStrategyJobTest
         Assert.Equal(new[] { "CL2", "CL3" }, new[] { s.getDistributionStrategyAt(0).getCluster(), s.getDistributionStrategyAt(1).getCluster() });
 
         Assert.Equal("SCS1", m.ShowSupplyChainStrategy("SCS1", day).getSupplyChainStrategy());
-        Assert.Null(m.ShowSupplyChainStrategy("SCS1", new DateTime(2028, 1, 1)));
+        Assert.Null(m.ShowSupplyChainStrategy("SCS1", new DateTime(2025, 1, 1)));
         Assert.Equal(100f, m.Show("SCS1", "PI-2").getProduction());
         Assert.Equal(new[] { "2" }, Erp.All<ProductionStrategy>(m.ListProductionStrategyForPlanner("ITEM-A"), p => p.getOrderQtyDependentRouting().ToString()));
         Assert.Equal(new[] { "40" }, Erp.All<PurchaseStrategy>(m.ListPurchaseStrategyForPlanner("ITEM-A"), p => p.getSourcingPercentage().ToString()));
@@ -381,8 +385,8 @@ public class SupplyingRelationshipsJobTest
         SupplyingRelationshipsManager m = new SupplyingRelationshipsManager();
         string[] cl1 = { "ITEM-A/1/CL2", "ITEM-A/2/CL3" };
         Assert.Equal(cl1, Erp.All<SupplyingRelationships>(m.ListForPlanner(1, 1, "CL1", "CL1", "", "~", "", "~", 0, 9, 100), Line));
-        Assert.Equal(cl1, Erp.All<SupplyingRelationships>(m.ListByClusterForPlanner(1, 1, "CL1", "CL1", "", "~", 0, 9, 100), Line));
-        Assert.Equal(new[] { "ITEM-Z/1/CL1" }, Erp.All<SupplyingRelationships>(m.ListByClusterWithSourcingStrategyForPlanner(2, 2, "", "~", "", "~", "", "~", 0, 9, 100), Line));
+        Assert.Equal(new[] { "/1/CL6", "/2/CL7" }, Erp.All<SupplyingRelationships>(m.ListByClusterForPlanner(1, 1, "CL5", "CL5", "G2", "G2", 1, 3, 100), Line));
+        Assert.Equal(new[] { "/1/CL1" }, Erp.All<SupplyingRelationships>(m.ListByClusterWithSourcingStrategyForPlanner(2, 2, "", "~", "", "~", "", "~", 0, 9, 100), Line));
         SupplyingRelationshipsIterator it = m.ListWithSourcingStrategyForPlanner(1, 1, "CL1", "CL1", "", "~", "", "~", 0, 9, 100);
         SupplyingRelationships first = it.nextElement();
         Assert.Equal(100f, first.getDistributionSourcingStrategy().getPercentage());

@@ -110,6 +110,43 @@ public class StandInTests
         Assert.Equal("PO0100", call.BusinessObjects.Single().Descendants("orno").Single().Value);
     }
 
+    [Fact]
+    public void ConditionsOnATextOrNumberInOrGroups()
+    {
+        // (expd >= :EffectivityDate OR expd = 0): PI-3 has no expiry date, PI-4 has expired, PI-2 starts later
+        Assert.Equal(new[] { "PI-1", "PI-3" }, Erp.All<SourcingStrategy>(new SourcingStrategyManager().ListForPlanner("SCS1", Now, 100), s => s.getPlanItem()));
+        // (item = :ReceivingItem OR item = ''): an item with no strategy of its own gets the cluster-wide one
+        SupplyingRelationshipsManager m = new SupplyingRelationshipsManager();
+        Assert.Equal(50f, m.ShowSourcingStrategyForPlanner("ITEM-C", "CL1", 1).getPercentage());
+        Assert.Equal("ITEM-A", m.ShowSourcingStrategyForPlanner("ITEM-A", "CL1", 1).getReceivingItem());
+    }
+
+    [Fact]
+    public void AsSetWithNRowsKeepsTheFirstRows()
+    {
+        // the item's own strategy and the cluster-wide one both match; the nested strategy is the first
+        SupplyingRelationships first = new SupplyingRelationshipsManager().ListWithSourcingStrategyForPlanner(1, 1, "CL1", "CL1", "", "~", "", "~", 0, 9, 100).nextElement();
+        Assert.Equal("ITEM-A", first.getDistributionSourcingStrategy().getReceivingItem());
+    }
+
+    [Fact]
+    public void LocalTimesReachTheServerInUtc()
+    {
+        string zone = Environment.GetEnvironmentVariable("TZ");
+        Environment.SetEnvironmentVariable("TZ", "Europe/Berlin");
+        TimeZoneInfo.ClearCachedData();
+        try
+        {
+            new CalendarManager().ListPeriodsForPlanner("CAL9", "CAL9", "", "~", new DateTime(2026, 6, 1, 8, 0, 0, DateTimeKind.Local), 10, 1, "Y");
+            Assert.Equal("2026-06-01T06:00:00Z", ErpStandIn.CallLog.Last(c => c.Values.FirstOrDefault() == "CAL9").Values[4]);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("TZ", zone);
+            TimeZoneInfo.ClearCachedData();
+        }
+    }
+
     // a query with another number of values than its parameters
     class WrongCount : BusinessObjectManager
     {

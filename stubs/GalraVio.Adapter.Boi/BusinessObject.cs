@@ -1,5 +1,6 @@
 // Replacement for the outside BOI library GalraVio.Adapter.Boi, written for this project from its callers:
-// the data of one record, the type registry that the records' static constructors fill, and the XML form.
+// the data of one record, the type registry that the records' static constructors fill, and the XML form
+// (a DateTime is written in UTC; a local time is converted first).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -313,7 +314,7 @@ namespace GalraVio.Adapter.Boi
 
         internal static string toText(object value)
         {
-            return value is DateTime date ? date.ToString(DateFormat, CultureInfo.InvariantCulture)
+            return value is DateTime date ? (date.Kind == DateTimeKind.Local ? date.ToUniversalTime() : date).ToString(DateFormat, CultureInfo.InvariantCulture)
                 : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 

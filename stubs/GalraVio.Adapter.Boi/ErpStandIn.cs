@@ -5,10 +5,13 @@
 //     <record name="UTCActualCalendarWrapper"> ...members of a record a DLL function hands back... </record>
 //   </erp>
 // A query keeps the rows of its main table (the first after FROM) that meet each simple condition on that table in
-// its WHERE clause: t.col <op> :P, t.col INRANGE :A AND :B, t._indexN = {...} and t._indexN INRANGE {...} AND {...}
-// (index keys compared column by column, over the positions that hold a parameter, number or quoted string); a
-// parenthesis of such conditions joined by OR is met when one of them is; in a query of one table a column may
-// stand without its table. Other conditions are not evaluated. A DLL call is logged and answered with its return
+// its WHERE clause: t.col <op> :P, a number or a quoted string (a field that is not a number does not equal a number;
+// an empty field counts as 0 and as no date), t.col INRANGE :A AND :B, t._indexN = {...} and t._indexN INRANGE {...}
+// AND {...} (index keys compared column by column, over the positions that hold a parameter, number or quoted
+// string); a parenthesis of such conditions joined by OR is met when one of them is, while one joined by OR with
+// another part, or after NOT, EXISTS or IN, keeps every row; in a query of one table a column may stand without its
+// table. Other conditions, and ORDER BY, are not evaluated: the rows keep file order, and AS SET WITH n ROWS keeps the
+// first n of them. A DLL call is logged and answered with its return
 // value, in-out values and records, and out records from the data; a query by DLL is logged and answered with the
 // rows of the table named by the result type's tag.
 using System;
@@ -80,6 +83,9 @@ namespace GalraVio.Adapter.Boi
             {
                 List<Func<XElement, bool>> conditions = where(sql, from.Groups[1].Value, rows, parameters);
                 kept = rows.Elements("row").Where(row => conditions.All(c => c(row))).Select(r => new XElement(r)).ToList();
+                Match set = Regex.Match(sql, @"\bas\s+set\s+with\s+(\d+)\s+rows\b", RegexOptions.IgnoreCase);
+                if (set.Success)
+                    kept = kept.Take(int.Parse(set.Groups[1].Value)).ToList();
             }
             return pages(kept);
         }
@@ -103,15 +109,17 @@ namespace GalraVio.Adapter.Boi
                 return new List<Func<XElement, bool>>();
             string clause = sql.Substring(whereKeyword.Index);
             List<Func<XElement, bool>> conditions = new List<Func<XElement, bool>>();
-            // a parenthesis of simple conditions joined by OR is met when one of them is
-            foreach (Match group in Regex.Matches(clause, @"\(([^()]*)\)"))
+            // parentheses from the innermost out: one of simple conditions joined by OR is met when one of them is; one
+            // with OR and another part, and one after NOT, EXISTS or IN, keeps every row; any other stands as its content
+            Regex parenthesis = new Regex(@"(\b(?:not|exists|in)\s*)?\(([^()]*)\)", RegexOptions.IgnoreCase);
+            for (Match group = parenthesis.Match(clause); group.Success; group = parenthesis.Match(clause))
             {
-                string[] parts = Regex.Split(group.Groups[1].Value, @"\s+or\s+", RegexOptions.IgnoreCase);
+                string[] parts = Regex.Split(group.Groups[2].Value, @"\s+or\s+", RegexOptions.IgnoreCase);
                 List<List<Func<XElement, bool>>> each = parts.Select(part => simple(sql, part, main, rows, parameters)).ToList();
-                if (parts.Length < 2 || each.Any(c => c.Count != 1))
-                    continue;
-                conditions.Add(row => each.Any(c => c[0](row)));
-                clause = clause.Replace(group.Value, "");
+                bool plain = !group.Groups[1].Success;
+                if (plain && parts.Length > 1 && each.All(c => c.Count == 1))
+                    conditions.Add(row => each.Any(c => c[0](row)));
+                clause = clause.Remove(group.Index, group.Length).Insert(group.Index, plain && parts.Length < 2 ? " " + group.Groups[2].Value + " " : " ");
             }
             conditions.AddRange(simple(sql, clause, main, rows, parameters));
             return conditions;
@@ -123,7 +131,7 @@ namespace GalraVio.Adapter.Boi
             List<Func<XElement, bool>> conditions = new List<Func<XElement, bool>>();
             RegexOptions ignore = RegexOptions.IgnoreCase;
             // in a query of one table, a column may stand without its table
-            string t = Regex.IsMatch(sql, @"\bfrom\s+\w+\s+where\b", ignore) ? @"(?<![\w.])(?:" + Regex.Escape(main) + @"\.)?" : Regex.Escape(main) + @"\.";
+            string t = @"(?<![-+*/]\s*)" + (Regex.IsMatch(sql, @"\bfrom\s+\w+\s+where\b", ignore) ? @"(?<![\w.])(?:" + Regex.Escape(main) + @"\.)?" : Regex.Escape(main) + @"\.");
             foreach (Match m in Regex.Matches(clause, t + @"_index(\d+)\s+inrange\s*\{([^}]*)\}\s*and\s*\{([^}]*)\}", ignore))
             {
                 var positions = index(rows, m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value, parameters).ToList();
@@ -139,9 +147,9 @@ namespace GalraVio.Adapter.Boi
                 if (low != null && high != null)
                     conditions.Add(row => compare(row, column, low) >= 0 && compare(row, column, high) <= 0);
             }
-            foreach (Match m in Regex.Matches(clause, t + @"(\w+)\s*" + Op + @"\s*:(\w+)", ignore))
+            foreach (Match m in Regex.Matches(clause, t + @"(\w+)\s*" + Op + @"\s*(:\w+|-?\d+(?:\.\d+)?\b|'[^']*'|""[^""]*"")", ignore))
             {
-                Parameter value = find(parameters, m.Groups[3].Value);
+                Parameter value = literal(m.Groups[3].Value, parameters);
                 string column = m.Groups[1].Value, op = m.Groups[2].Value;
                 if (value != null)
                     conditions.Add(row => test(compare(row, column, value), op));
@@ -212,7 +220,8 @@ namespace GalraVio.Adapter.Boi
                 return date(field).CompareTo(date(value.Value));
             if (type == "string" || type == "text")
                 return string.CompareOrdinal(field.Trim(), (value.Value ?? "").Trim());
-            return number(field).CompareTo(number(value.Value));
+            return number(field, out double a) && number(value.Value, out double b) ? a.CompareTo(b)
+                : string.CompareOrdinal(field.Trim(), (value.Value ?? "").Trim());
         }
 
         private static DateTime date(string text)
@@ -221,9 +230,11 @@ namespace GalraVio.Adapter.Boi
                 DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
         }
 
-        private static double number(string text)
+        // an empty text counts as 0; a text that is not a number is compared as text
+        private static bool number(string text, out double value)
         {
-            return string.IsNullOrEmpty(text) ? 0 : double.Parse(text, CultureInfo.InvariantCulture);
+            value = 0;
+            return string.IsNullOrEmpty(text) || double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
         }
         #endregion
 

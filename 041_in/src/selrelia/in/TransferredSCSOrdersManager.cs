@@ -86,7 +86,7 @@ public class TransferredSCSOrdersManager : BusinessObjectManager
 
 		layout = null;
 		s_bsq_Show = new BusinessObjectManager.BaanSqlQuerySpec(
-				"SELECT * FROM cppat020",
+				"SELECT * FROM cppat020 WHERE cppat020.plot = :PlannedOrderType AND cppat020.plor = :PlannedOrderNumber AND cppat020.koor = :OrderType AND cppat020.orno = :OrderNumber AND cppat020.pono = :PositionNumber",
 				"Show",
 				layout,
 				System.Type.GetType("TransferredSCSOrders"));
