@@ -22,7 +22,7 @@ public class AlternativeItemsManager : GalraVio.Adapter.Boi.BusinessObjectManage
         "ListForOP", null, typeof(AlternativeItems));
 
     private static BaanSqlQuerySpec s_bsq_Show = new BaanSqlQuerySpec (
-        "select tcibd005.*, " +
+        "select tcibd005.* " +
         "             from tcibd005 " +
         "             where tcibd005._index1 = {:Item, :AlternativeItem}",
         "Show", null, typeof(AlternativeItems));
