@@ -93,7 +93,7 @@ public class ProductionBOMsManager: BusinessObjectManager
   static readonly BaanSqlQuerySpec
     s_bsq_Show = 
     new BaanSqlQuerySpec(
-    "SELECT * FROM tiipd001 WHERE tiipd001._index1 = {:Item}",
+    "SELECT tiipd001.*, tibom010.* FROM tiipd001, tibom010 WHERE tiipd001._index1 = {:Item} AND tibom010._index1 = {:Item, :Position, :SequenceNumber}",
     "Show", null, System.Type.GetType("BOMs"));
   public BOMs Show(string p_Item, short p_Position, short p_SequenceNumber, string p_RoutingCode, string p_Cluster)
   {
