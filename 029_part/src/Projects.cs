@@ -614,7 +614,7 @@ public class ProjectsManager : BusinessObjectManager
       new BaanSqlQueryParameterSpec("FromProject", "string", null), new BaanSqlQueryParameterSpec("ToProject", "string", null), new BaanSqlQueryParameterSpec("FromProjectStatus", "ui1", null), new BaanSqlQueryParameterSpec("ToProjectStatus", "ui1", null), new BaanSqlQueryParameterSpec("FromProjectType", "ui1", null), new BaanSqlQueryParameterSpec("ToProjectType", "ui1", null)};
       s_bsq_ListForScheduler.setParameters(parameterSpec_ListForScheduler);
       BaanSqlQueryLayoutSpec layoutSpec_Show = null;
-      s_bsq_Show = new BaanSqlQuerySpec("SELECT tipcs020.*,              FROM   tipcs020              WHERE  tipcs020._index1 = {:Project}", "Show", layoutSpec_Show, Type.GetType("Projects"));
+      s_bsq_Show = new BaanSqlQuerySpec("SELECT tipcs020.*              FROM   tipcs020              WHERE  tipcs020._index1 = {:Project}", "Show", layoutSpec_Show, Type.GetType("Projects"));
       BaanSqlQueryParameterSpec[] parameterSpec_Show = new BaanSqlQueryParameterSpec[1] {
       new BaanSqlQueryParameterSpec("Project", "string", null)};
       s_bsq_Show.setParameters(parameterSpec_Show);
