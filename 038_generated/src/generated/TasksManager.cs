@@ -135,7 +135,9 @@ public class TasksManager : BusinessObjectManager
                 "\ttirou003, tirou004, tirou000           " +
                 "\twhere " +
                 "\ttirou003._index1 inrange {:fromTask} and {:toTask}         " +
-                "\t\tand and tirou000._index1 = {0}"
+                "\t\tand tirou004.tano = tirou003.tano " +
+                "\t\tand tirou004.cwoc = tirou003.cwoc " +
+                "\t\tand tirou000._index1 = {0}"
         , "list", layout, Type.GetType("Tasks"));
 
         parameters = new BaanSqlQueryParameterSpec[2];
