@@ -184,7 +184,6 @@ public class ToolTypesManager : BusinessObjectManager
 	static BaanSqlQuerySpec s_bsq_list = new BaanSqlQuerySpec("SELECT  titrp001.tltp, tcibd001.dsca:tooltypedescription, titrp001.scon "  +
 		"            FROM    titrp001, tcibd001 "  +
 		"            WHERE   titrp001._index1 inrange {:fromToolType} and {:toToolType} and "  +
-		"                    titrp001.scon inrange :fromScheduleConstraint and :toScheduleConstraint and "  +
 		"                    titrp001.tltp refers to tcibd001", "list", null, Type.GetType("ToolTypes"));
 	static ToolTypesManager() {
 		s_bsq_show.setParameters(new BaanSqlQueryParameterSpec[1]{new BaanSqlQueryParameterSpec("toolType", "string", "titrp001.tltp")});
