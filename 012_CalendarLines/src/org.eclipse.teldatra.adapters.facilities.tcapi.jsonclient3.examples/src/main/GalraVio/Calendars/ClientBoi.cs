@@ -91,8 +91,7 @@ public class listUTCCalendarForSchedulerSuccessFlag : BusinessObject
 
         s_typeElements = new Type[s_typeCount];
         s_typeElements[0] = CalendarLinesWrapperList.initializeClass();
-        System.Type au = System.Type.GetType(_TYPE_NAME);
-        setNames(au, new string[] { _TAG_NAME, "listUTCCalendarForSchedulerSuccessFlag" });
+        setNames(System.Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "listUTCCalendarForSchedulerSuccessFlag" });
         // Init Types
         setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
         initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
@@ -161,8 +160,7 @@ public class showUTCCalendarForSchedulerSuccessFlag : BusinessObject
 
         s_typeElements = new Type[s_typeCount];
         s_typeElements[0] = CalendarLinesWrapperShow.initializeClass();
-        System.Type au = System.Type.GetType(_TYPE_NAME);
-        setNames(au, new string[] { _TAG_NAME, "showUTCCalendarForSchedulerSuccessFlag" });
+        setNames(System.Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "showUTCCalendarForSchedulerSuccessFlag" });
         // Init Types
         setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
         initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
@@ -357,8 +355,7 @@ public class StandardCalendar : BusinessObject
         s_typeCount = 0;
 
         s_typeElements = new Type[s_typeCount];
-        System.Type au = System.Type.GetType(_TYPE_NAME);
-        setNames(au, new string[] { _TAG_NAME, "StandardCalendar" });
+        setNames(System.Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "StandardCalendar" });
         // Init Types
         setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
         initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, true);
@@ -452,8 +449,7 @@ public class UTCActualCalendarWrapper : BusinessObject
 
         s_typeElements = new Type[s_typeCount];
         s_typeElements[0] = ActualCalendar.initializeClass();
-        System.Type au = System.Type.GetType(_TYPE_NAME);
-        setNames(au, new string[] { _TAG_NAME, "UTCActualCalendarWrapper" });
+        setNames(System.Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "UTCActualCalendarWrapper" });
         // Init Types
         setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
         initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
@@ -538,8 +534,7 @@ public class UTCPlannerActualCalendarWrapper : BusinessObject
 
         s_typeElements = new Type[s_typeCount];
         s_typeElements[0] = ActualCalendar.initializeClass();
-        System.Type au = System.Type.GetType(_TYPE_NAME);
-        setNames(au, new string[] { _TAG_NAME, "UTCPlannerActualCalendarWrapper" });
+        setNames(System.Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "UTCPlannerActualCalendarWrapper" });
         // Init Types
         setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
         initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
