@@ -30,19 +30,19 @@ public class ChangeTypes : BusinessObject
    {
    }
 
-   public String getChangeTypeLines() { return (String) getPrimalMember( TypeCode.String, m_ChangeTypeLines, (String) null, true ); }
+   public String getChangeTypeLines() { return (String) getPrimalMember( TypeCode.String, m_ChangeTypeLines, null, true ); }
 
    public bool hasChangeTypeLines()   { return hasMember( m_ChangeTypeLines ); }
 
    public void setChangeTypeLines( String p_ChangeTypeLines ) { setPrimalMember( TypeCode.String, m_ChangeTypeLines, (object) p_ChangeTypeLines, TAG_ChangeTypeLines, true ); }
 
-   public String getDescription() { return (String) getPrimalMember( TypeCode.String, m_Description, (String) null, true ); }
+   public String getDescription() { return (String) getPrimalMember( TypeCode.String, m_Description, null, true ); }
 
    public bool hasDescription()   { return hasMember( m_Description ); }
 
    public void setDescription( String p_Description ) { setPrimalMember( TypeCode.String, m_Description, (object) p_Description, TAG_Description, true ); }
 
-   public String getEnterpriseUnit() { return (String) getPrimalMember( TypeCode.String, m_EnterpriseUnit, (String) null, true ); }
+   public String getEnterpriseUnit() { return (String) getPrimalMember( TypeCode.String, m_EnterpriseUnit, null, true ); }
 
    public bool hasEnterpriseUnit()   { return hasMember( m_EnterpriseUnit ); }
 

@@ -12,14 +12,14 @@ public class WorkCentersManager : OW.BusinessObjectManager {
 	OW.BusinessObjectManager.BaanSqlQueryParameterSpec[] bpqpLS__ = new OW.BusinessObjectManager.BaanSqlQueryParameterSpec[3];
 	bpqpLS__[0] = new OW.BusinessObjectManager.BaanSqlQueryParameterSpec("FromWorkCenter","string","tirou001.cwoc");
 	bpqpLS__[1] = new OW.BusinessObjectManager.BaanSqlQueryParameterSpec("ToWorkCenter","string","tirou001.cwoc");
-	bpqpLS__[2] = new OW.BusinessObjectManager.BaanSqlQueryParameterSpec("Company","i2",(string)null);
+	bpqpLS__[2] = new OW.BusinessObjectManager.BaanSqlQueryParameterSpec("Company","i2",null);
 	s_bsq_ListForPlanner.setParameters(bpqpLS__);
 	 bsqlLS__ = null;
 	s_bsq_ListForPlannerFP5 = new OW.BusinessObjectManager.BaanSqlQuerySpec("SELECT  tirou001.cwoc, tirou001.dsca, tirou001.nomc, tirou001.noop, tirou001.crmp, tirou001.ccap,         tcemm124.grid :dgrid, tcmcs065.ccal :deccal, tcemm030.ccal :euccal  \tFROM\ttirou001 join tcemm124 on tcemm124._index1 = {:Company, tctypd.workcentre, tirou001.cwoc} \t\tjoin tcmcs065 on tcmcs065._index1 = {tirou001.cwoc}         \tjoin tcemm030 on tcemm030._index1 = {tcemm124.grid} \tWHERE\ttirou001._index1 INRANGE {:FromWorkCenter} AND {:ToWorkCenter} \tAND\ttirou001.kowc INRANGE tckowc.main.wc \tAND\ttckowc.subcontracting \tAND\ttirou001.stty = tirou.stty.not.appl","ListForPlannerFP5",bsqlLS__,Type.GetType("WorkCenters"));
 	 bpqpLS__ = new OW.BusinessObjectManager.BaanSqlQueryParameterSpec[3];
 	bpqpLS__[0] = new OW.BusinessObjectManager.BaanSqlQueryParameterSpec("FromWorkCenter","string","tirou001.cwoc");
 	bpqpLS__[1] = new OW.BusinessObjectManager.BaanSqlQueryParameterSpec("ToWorkCenter","string","tirou001.cwoc");
-	bpqpLS__[2] = new OW.BusinessObjectManager.BaanSqlQueryParameterSpec("Company","i2",(string)null);
+	bpqpLS__[2] = new OW.BusinessObjectManager.BaanSqlQueryParameterSpec("Company","i2",null);
 	s_bsq_ListForPlannerFP5.setParameters(bpqpLS__);
 	 bsqlLS__ = null;
 	s_bsq_Show = new OW.BusinessObjectManager.BaanSqlQuerySpec("select tirou001.* from tirou001 where tirou001._index1 = {:WorkCenter}","Show",bsqlLS__,Type.GetType("WorkCenters"));

@@ -28,7 +28,7 @@ public class CostPrices : BusinessObject
         s_memberCount = 2;
         s_vectorCount = 0;
         s_typeCount = 0;
-        s_typeElements = new Type[((int)s_typeCount)];
+        s_typeElements = new Type[s_typeCount];
         Type type = Type.GetType(_TYPE_NAME);
         string[] strArray = new string[2];
         strArray[0] = _TAG_NAME;
@@ -135,7 +135,7 @@ public class PlannedMaterialTransactions : BusinessObject
         s_memberCount = 10;
         s_vectorCount = 1;
         s_typeCount = 1;
-        s_typeElements = new Type[((int)s_typeCount)];
+        s_typeElements = new Type[s_typeCount];
         s_typeElements[0] = CostPrices.initializeClass();
         Type type = Type.GetType(_TYPE_NAME);
         string[] strArray = new string[2];

@@ -45,7 +45,7 @@ public class SetupClasses: BusinessObject
 
 	public String getSetupClass()
 	{
-		return (String) getPrimalMember(TypeCode.String, m_setupClass, (String) null, true);
+		return (String) getPrimalMember(TypeCode.String, m_setupClass, null, true);
 	}
 
 	public Boolean hasSetupClass()
@@ -60,7 +60,7 @@ public class SetupClasses: BusinessObject
 
 	public String getSetupClassDescription()
 	{
-		return (String) getPrimalMember(TypeCode.String, m_setupClassDescription, (String) null, true);
+		return (String) getPrimalMember(TypeCode.String, m_setupClassDescription, null, true);
 	}
 
 	public Boolean hasSetupClassDescription()

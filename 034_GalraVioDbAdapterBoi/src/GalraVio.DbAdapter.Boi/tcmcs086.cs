@@ -42,7 +42,7 @@ public class SetupStates: BusinessObject
 
 	public String getSetupClass()
 	{
-		return (String) getPrimalMember(TypeCode.String, m_setupClass, (String) null, true);
+		return (String) getPrimalMember(TypeCode.String, m_setupClass, null, true);
 	}
 
 	public Boolean hasSetupClass()
@@ -57,7 +57,7 @@ public class SetupStates: BusinessObject
 
 	public String getSetupState()
 	{
-		return (String) getPrimalMember(TypeCode.String, m_setupState, (String) null, true);
+		return (String) getPrimalMember(TypeCode.String, m_setupState, null, true);
 	}
 
 	public Boolean hasSetupState()
@@ -72,7 +72,7 @@ public class SetupStates: BusinessObject
 
 	public String getSetupStateDescription()
 	{
-		return (String) getPrimalMember(TypeCode.String, m_setupStateDescription, (String) null, true);
+		return (String) getPrimalMember(TypeCode.String, m_setupStateDescription, null, true);
 	}
 
 	public Boolean hasSetupStateDescription()

@@ -167,7 +167,7 @@ public class ROUParametersManager : BusinessObjectManager {
 
 	private static Type[] s_businessObjectTypes = new Type[]{Type.GetType("ROUParameters")};
 	private static BaanSqlQuerySpec s_bsq_show = new BaanSqlQuerySpec("select \ttirou000.ract,  \t\t\ttirou000.ccal,  \t\t\ttirou000.dfrt,  \t\t\ttirou000.prtu,  \t\t\ttirou000.pstm, \t\t\ttirou000.syop,  \t\t\ttirou000.uprr,                         tirou000.tbmd             from \ttirou000              where \ttirou000.indt = 0"
-, "show", (BaanSqlQueryLayoutSpec)null, Type.GetType("ROUParameters"));
+, "show", null, Type.GetType("ROUParameters"));
 
 	public ROUParametersManager() {}
 

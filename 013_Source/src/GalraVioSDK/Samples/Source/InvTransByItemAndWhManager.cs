@@ -53,7 +53,7 @@ public class InvTransByItemAndWhManager: GalraVio.Adapter.Boi.BusinessObjectMana
 				new GalraVio.Adapter.Boi.BusinessObjectManager.BaanSqlQueryParameterSpec("ToSequenceNumber", "i2", "whinr110.seqn"),
 				new GalraVio.Adapter.Boi.BusinessObjectManager.BaanSqlQueryParameterSpec("FromTransactionType", "ui1", "whinr110.kost"),
 				new GalraVio.Adapter.Boi.BusinessObjectManager.BaanSqlQueryParameterSpec("ToTransactionType", "ui1", "whinr110.kost"),
-				new GalraVio.Adapter.Boi.BusinessObjectManager.BaanSqlQueryParameterSpec("Company", "i2", (string)null),
+				new GalraVio.Adapter.Boi.BusinessObjectManager.BaanSqlQueryParameterSpec("Company", "i2", null),
 			});
 
 		s_bsq_Show.setParameters(

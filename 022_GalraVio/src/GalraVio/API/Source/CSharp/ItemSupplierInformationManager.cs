@@ -34,7 +34,7 @@ public class ItemSupplierInformationManager : BusinessObjectManager
                                    tppdm600.psts = tppdm.psts.construction)))))
             HINT ARRAY FETCHING AND 
                  ARRAY SIZE 100 AND 
-                 BUFFER 100 ROWS", "ListSupplyTimeForPlanner", (BusinessObjectManager.BaanSqlQueryLayoutSpec) null, Type.GetType("ItemPurchaseData"));
+                 BUFFER 100 ROWS", "ListSupplyTimeForPlanner", null, Type.GetType("ItemPurchaseData"));
 
 	private static BusinessObjectManager.BaanSqlQuerySpec s_bsq_ListItemSuppliersForPlanner = new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT tdipu001.item, tdipu001.prip, tdipu001.ccur, 
                     tdipu010.otbp :otbp, tdipu010.sfbp :sfbp, tdipu010.efdt :efdt, tdipu010.exdt :exdt, 
@@ -63,7 +63,7 @@ public class ItemSupplierInformationManager : BusinessObjectManager
                                    tppdm600.psts = tppdm.psts.construction))))
             HINT ARRAY FETCHING AND 
                  ARRAY SIZE 100 AND 
-                 BUFFER 100 ROWS", "ListItemSuppliersForPlanner", (BusinessObjectManager.BaanSqlQueryLayoutSpec) null, Type.GetType("ItemPurchaseData"));
+                 BUFFER 100 ROWS", "ListItemSuppliersForPlanner", null, Type.GetType("ItemPurchaseData"));
 
 	private static BusinessObjectManager.BaanSqlQuerySpec s_bsq_ListSICSupplyTimeForPlanner = new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT tdipu001.item, tdipu001.otbp, tdipu001.suti, tdipu001.sutu, tdipu001.prip,
                     tdipu001.ccur, tcibd200.sftm:sftm, tcibd200.tuni:sftu 
@@ -77,7 +77,7 @@ public class ItemSupplierInformationManager : BusinessObjectManager
                                       tdipu010.exdt >= :CurrentDate)
             HINT ARRAY FETCHING AND 
                  ARRAY SIZE 100 AND 
-                 BUFFER 100 ROWS", "ListSICSupplyTimeForPlanner", (BusinessObjectManager.BaanSqlQueryLayoutSpec) null, Type.GetType("ItemPurchaseData"));
+                 BUFFER 100 ROWS", "ListSICSupplyTimeForPlanner", null, Type.GetType("ItemPurchaseData"));
 
 	private static BusinessObjectManager.BaanSqlQuerySpec s_bsq_ListSICItemSuppliersForPlanner = new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT tdipu001.item, tdipu001.prip, tdipu001.ccur, 
                     tdipu010.otbp :otbp, tdipu010.sfbp :sfbp, tdipu010.efdt :efdt, tdipu010.exdt :exdt, 
@@ -92,7 +92,7 @@ public class ItemSupplierInformationManager : BusinessObjectManager
                    tdipu010.ibps = tdipu.ibps.approved 
             HINT ARRAY FETCHING AND 
                  ARRAY SIZE 100 AND 
-                 BUFFER 100 ROWS", "ListSICItemSuppliersForPlanner", (BusinessObjectManager.BaanSqlQueryLayoutSpec) null, Type.GetType("ItemPurchaseData"));
+                 BUFFER 100 ROWS", "ListSICItemSuppliersForPlanner", null, Type.GetType("ItemPurchaseData"));
 
 	private static BusinessObjectManager.BaanSqlQuerySpec s_bsq_ListItemSuppliersByClusterForPlanner = new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT tdipu001.item, tdipu001.prip, tdipu001.ccur, 
                     tdipu010.otbp :otbp, tdipu010.sfbp :sfbp, tdipu010.efdt :efdt, tdipu010.exdt :exdt, 
@@ -129,7 +129,7 @@ public class ItemSupplierInformationManager : BusinessObjectManager
                                    tppdm600.psts = tppdm.psts.construction))))
             HINT ARRAY FETCHING AND 
                  ARRAY SIZE 100 AND 
-                 BUFFER 100 ROWS", "ListItemSuppliersByClusterForPlanner", (BusinessObjectManager.BaanSqlQueryLayoutSpec) null, Type.GetType("ItemPurchaseData"));
+                 BUFFER 100 ROWS", "ListItemSuppliersByClusterForPlanner", null, Type.GetType("ItemPurchaseData"));
 
 	private static BusinessObjectManager.BaanSqlQuerySpec s_bsq_ListSupplyTimeByClusterForPlanner = new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT tdipu001.item, tdipu001.otbp, tdipu001.suti, tdipu001.sutu, tdipu001.prip,
                     tdipu001.ccur, tcibd200.sftm :sftm, tcibd200.tuni :sftu, cprpd100.clus :clus, cprpd100.sour :sour 
@@ -159,21 +159,21 @@ public class ItemSupplierInformationManager : BusinessObjectManager
                                    tppdm600.psts = tppdm.psts.construction)))))
             HINT ARRAY FETCHING AND 
                  ARRAY SIZE 100 AND 
-                 BUFFER 100 ROWS", "ListSupplyTimeByClusterForPlanner", (BusinessObjectManager.BaanSqlQueryLayoutSpec) null, Type.GetType("ItemPurchaseData"));
+                 BUFFER 100 ROWS", "ListSupplyTimeByClusterForPlanner", null, Type.GetType("ItemPurchaseData"));
 
 	private static BusinessObjectManager.BaanSqlQuerySpec s_bsq_Show = new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT tdipu001.*
             FROM   tdipu001 
-            WHERE  tdipu001._index1 = {:Item}", "Show", (BusinessObjectManager.BaanSqlQueryLayoutSpec) null, Type.GetType("ItemPurchaseData"));
+            WHERE  tdipu001._index1 = {:Item}", "Show", null, Type.GetType("ItemPurchaseData"));
 
 	static ItemSupplierInformationManager()
 	{
-		s_bsq_ListSupplyTimeForPlanner.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("CurrentDate", "dateTime", (string) null)});
-		s_bsq_ListItemSuppliersForPlanner.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("CurrentDate", "dateTime", (string) null)});
-		s_bsq_ListSICSupplyTimeForPlanner.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("CurrentDate", "dateTime", (string) null)});
-		s_bsq_ListSICItemSuppliersForPlanner.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("CurrentDate", "dateTime", (string) null)});
-		s_bsq_ListItemSuppliersByClusterForPlanner.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("CurrentDate", "dateTime", (string) null), new BusinessObjectManager.BaanSqlQueryParameterSpec("Company", "i2", (string) null), new BusinessObjectManager.BaanSqlQueryParameterSpec("ActiveStrategy", "string", (string) null)});
-		s_bsq_ListSupplyTimeByClusterForPlanner.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("CurrentDate", "dateTime", (string) null), new BusinessObjectManager.BaanSqlQueryParameterSpec("Company", "i2", (string) null)});
-		s_bsq_Show.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("Item", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("BuyFromBP", "string", "tdipu010.otbp"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ShipFromBusinessPartner", "string", "tdipu010.sfbp"), new BusinessObjectManager.BaanSqlQueryParameterSpec("Cluster", "string", (string) null)});
+		s_bsq_ListSupplyTimeForPlanner.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("CurrentDate", "dateTime", null)});
+		s_bsq_ListItemSuppliersForPlanner.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("CurrentDate", "dateTime", null)});
+		s_bsq_ListSICSupplyTimeForPlanner.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("CurrentDate", "dateTime", null)});
+		s_bsq_ListSICItemSuppliersForPlanner.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("CurrentDate", "dateTime", null)});
+		s_bsq_ListItemSuppliersByClusterForPlanner.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("CurrentDate", "dateTime", null), new BusinessObjectManager.BaanSqlQueryParameterSpec("Company", "i2", null), new BusinessObjectManager.BaanSqlQueryParameterSpec("ActiveStrategy", "string", null)});
+		s_bsq_ListSupplyTimeByClusterForPlanner.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("CurrentDate", "dateTime", null), new BusinessObjectManager.BaanSqlQueryParameterSpec("Company", "i2", null)});
+		s_bsq_Show.setParameters(new BusinessObjectManager.BaanSqlQueryParameterSpec[] {new BusinessObjectManager.BaanSqlQueryParameterSpec("Item", "string", "tdipu010.item"), new BusinessObjectManager.BaanSqlQueryParameterSpec("BuyFromBP", "string", "tdipu010.otbp"), new BusinessObjectManager.BaanSqlQueryParameterSpec("ShipFromBusinessPartner", "string", "tdipu010.sfbp"), new BusinessObjectManager.BaanSqlQueryParameterSpec("Cluster", "string", null)});
 	}
 
 	public ItemSupplierInformationManager() { }

@@ -128,7 +128,7 @@ public class ProductionPlanning : BusinessObject
 
     public short getOperation()
     {
-        return (short)base.getPrimalMember(TypeCode.Int16, m_Operation, (string)null, true);
+        return (short)base.getPrimalMember(TypeCode.Int16, m_Operation, null, true);
     }
 
     public bool hasOperation()
@@ -143,7 +143,7 @@ public class ProductionPlanning : BusinessObject
 
     public byte getOperationStatus()
     {
-        return (byte)base.getPrimalMember(TypeCode.Byte, m_OperationStatus, (string)null, true);
+        return (byte)base.getPrimalMember(TypeCode.Byte, m_OperationStatus, null, true);
     }
 
     public bool hasOperationStatus()
@@ -158,7 +158,7 @@ public class ProductionPlanning : BusinessObject
 
     public short getNextOperation()
     {
-        return (short)base.getPrimalMember(TypeCode.Int16, m_NextOperation, (string)null, true);
+        return (short)base.getPrimalMember(TypeCode.Int16, m_NextOperation, null, true);
     }
 
     public bool hasNextOperation()
@@ -173,7 +173,7 @@ public class ProductionPlanning : BusinessObject
 
     public string getWorkCenter()
     {
-        return base.getPrimalMember(TypeCode.String, m_WorkCenter, (string)null, true) as string;
+        return base.getPrimalMember(TypeCode.String, m_WorkCenter, null, true) as string;
     }
 
     public bool hasWorkCenter()
@@ -188,7 +188,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getRemainderStartDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_RemainderStartDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_RemainderStartDate, null, true);
     }
 
     public bool hasRemainderStartDate()
@@ -203,7 +203,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getMoveStartDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_MoveStartDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_MoveStartDate, null, true);
     }
 
     public bool hasMoveStartDate()
@@ -218,7 +218,7 @@ public class ProductionPlanning : BusinessObject
 
     public int getFixedSetupTime()
     {
-        return (int)base.getPrimalMember(TypeCode.Int32, m_FixedSetupTime, (string)null, true);
+        return (int)base.getPrimalMember(TypeCode.Int32, m_FixedSetupTime, null, true);
     }
 
     public bool hasFixedSetupTime()
@@ -233,7 +233,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getCycleTime()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_CycleTime, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_CycleTime, null, true);
     }
 
     public bool hasCycleTime()
@@ -248,7 +248,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getQuantityPlannedInput()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_QuantityPlannedInput, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_QuantityPlannedInput, null, true);
     }
 
     public bool hasQuantityPlannedInput()
@@ -263,7 +263,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getQuantityPlannedOutput()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_QuantityPlannedOutput, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_QuantityPlannedOutput, null, true);
     }
 
     public bool hasQuantityPlannedOutput()
@@ -278,7 +278,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getQuantityCompleted()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_QuantityCompleted, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_QuantityCompleted, null, true);
     }
 
     public bool hasQuantityCompleted()
@@ -293,7 +293,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getQuantityRejected()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_QuantityRejected, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_QuantityRejected, null, true);
     }
 
     public bool hasQuantityRejected()
@@ -308,7 +308,7 @@ public class ProductionPlanning : BusinessObject
 
     public byte getFixedDuration()
     {
-        return (byte)base.getPrimalMember(TypeCode.Byte, m_FixedDuration, (string)null, true);
+        return (byte)base.getPrimalMember(TypeCode.Byte, m_FixedDuration, null, true);
     }
 
     public bool hasFixedDuration()
@@ -323,7 +323,7 @@ public class ProductionPlanning : BusinessObject
 
     public byte getTransferBatch100()
     {
-        return (byte)base.getPrimalMember(TypeCode.Byte, m_TransferBatch100, (string)null, true);
+        return (byte)base.getPrimalMember(TypeCode.Byte, m_TransferBatch100, null, true);
     }
 
     public bool hasTransferBatch100()
@@ -338,7 +338,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getTransferBatchQuantity()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_TransferBatchQuantity, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_TransferBatchQuantity, null, true);
     }
 
     public bool hasTransferBatchQuantity()
@@ -353,7 +353,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getScrapQuantity()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_ScrapQuantity, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_ScrapQuantity, null, true);
     }
 
     public bool hasScrapQuantity()
@@ -368,7 +368,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getYieldPercentage()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_YieldPercentage, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_YieldPercentage, null, true);
     }
 
     public bool hasYieldPercentage()
@@ -383,7 +383,7 @@ public class ProductionPlanning : BusinessObject
 
     public byte getStartOperation()
     {
-        return (byte)base.getPrimalMember(TypeCode.Byte, m_StartOperation, (string)null, true);
+        return (byte)base.getPrimalMember(TypeCode.Byte, m_StartOperation, null, true);
     }
 
     public bool hasStartOperation()
@@ -398,7 +398,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getRoutingUnit()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_RoutingUnit, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_RoutingUnit, null, true);
     }
 
     public bool hasRoutingUnit()
@@ -413,7 +413,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getSpentProductionTime()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_SpentProductionTime, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_SpentProductionTime, null, true);
     }
 
     public bool hasSpentProductionTime()
@@ -428,7 +428,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getProductionTime()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_ProductionTime, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_ProductionTime, null, true);
     }
 
     public bool hasProductionTime()
@@ -443,7 +443,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getRemainingProductionTime()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_RemainingProductionTime, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_RemainingProductionTime, null, true);
     }
 
     public bool hasRemainingProductionTime()
@@ -458,7 +458,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getSetupAndRunStartDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_SetupAndRunStartDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_SetupAndRunStartDate, null, true);
     }
 
     public bool hasSetupAndRunStartDate()
@@ -473,7 +473,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getWaitStartDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_WaitStartDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_WaitStartDate, null, true);
     }
 
     public bool hasWaitStartDate()
@@ -488,7 +488,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getWaitTime()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_WaitTime, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_WaitTime, null, true);
     }
 
     public bool hasWaitTime()
@@ -503,7 +503,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getTransferDelay()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_TransferDelay, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_TransferDelay, null, true);
     }
 
     public bool hasTransferDelay()
@@ -518,7 +518,7 @@ public class ProductionPlanning : BusinessObject
 
     public byte getTimeUnit()
     {
-        return (byte)base.getPrimalMember(TypeCode.Byte, m_TimeUnit, (string)null, true);
+        return (byte)base.getPrimalMember(TypeCode.Byte, m_TimeUnit, null, true);
     }
 
     public bool hasTimeUnit()
@@ -533,7 +533,7 @@ public class ProductionPlanning : BusinessObject
 
     public byte getWorkCenterType()
     {
-        return (byte)base.getPrimalMember(TypeCode.Byte, m_WorkCenterType, (string)null, true);
+        return (byte)base.getPrimalMember(TypeCode.Byte, m_WorkCenterType, null, true);
     }
 
     public bool hasWorkCenterType()
@@ -548,7 +548,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getChangedDeliveryDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_ChangedDeliveryDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_ChangedDeliveryDate, null, true);
     }
 
     public bool hasChangedDeliveryDate()
@@ -563,7 +563,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getConfirmedDeliveryDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_ConfirmedDeliveryDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_ConfirmedDeliveryDate, null, true);
     }
 
     public bool hasConfirmedDeliveryDate()
@@ -578,7 +578,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getPlannedDeliveryDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_PlannedDeliveryDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_PlannedDeliveryDate, null, true);
     }
 
     public bool hasPlannedDeliveryDate()
@@ -593,7 +593,7 @@ public class ProductionPlanning : BusinessObject
 
     public string getStandardroutingcode()
     {
-        return base.getPrimalMember(TypeCode.String, m_Standardroutingcode, (string)null, true) as string;
+        return base.getPrimalMember(TypeCode.String, m_Standardroutingcode, null, true) as string;
     }
 
     public bool hasStandardroutingcode()
@@ -608,7 +608,7 @@ public class ProductionPlanning : BusinessObject
 
     public string getOperatedItem()
     {
-        return base.getPrimalMember(TypeCode.String, m_OperatedItem, (string)null, true) as string;
+        return base.getPrimalMember(TypeCode.String, m_OperatedItem, null, true) as string;
     }
 
     public bool hasOperatedItem()
@@ -623,7 +623,7 @@ public class ProductionPlanning : BusinessObject
 
     public int getSequencenumber()
     {
-        return (int)base.getPrimalMember(TypeCode.Int32, m_Sequencenumber, (string)null, true);
+        return (int)base.getPrimalMember(TypeCode.Int32, m_Sequencenumber, null, true);
     }
 
     public bool hasSequencenumber()
@@ -638,7 +638,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getPlannedStartDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_PlannedStartDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_PlannedStartDate, null, true);
     }
 
     public bool hasPlannedStartDate()
@@ -653,7 +653,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getPlannedFinishDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_PlannedFinishDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_PlannedFinishDate, null, true);
     }
 
     public bool hasPlannedFinishDate()
@@ -668,7 +668,7 @@ public class ProductionPlanning : BusinessObject
 
     public double getQuantityToBeInsp()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_QuantityToBeInsp, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_QuantityToBeInsp, null, true);
     }
 
     public bool hasQuantityToBeInsp()
@@ -683,7 +683,7 @@ public class ProductionPlanning : BusinessObject
 
     public string getActualHourMachine()
     {
-        return base.getPrimalMember(TypeCode.String, m_ActualHourMachine, (string)null, true) as string;
+        return base.getPrimalMember(TypeCode.String, m_ActualHourMachine, null, true) as string;
     }
 
     public bool hasActualHourMachine()
@@ -698,7 +698,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getActualHourTransactionDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_ActualHourTransactionDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_ActualHourTransactionDate, null, true);
     }
 
     public bool hasActualHourTransactionDate()
@@ -713,7 +713,7 @@ public class ProductionPlanning : BusinessObject
 
     public string getMachine()
     {
-        return base.getPrimalMember(TypeCode.String, m_Machine, (string)null, true) as string;
+        return base.getPrimalMember(TypeCode.String, m_Machine, null, true) as string;
     }
 
     public bool hasMachine()
@@ -728,7 +728,7 @@ public class ProductionPlanning : BusinessObject
 
     public string getTask()
     {
-        return base.getPrimalMember(TypeCode.String, m_Task, (string)null, true) as string;
+        return base.getPrimalMember(TypeCode.String, m_Task, null, true) as string;
     }
 
     public bool hasTask()
@@ -743,7 +743,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getCompletionDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_CompletionDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_CompletionDate, null, true);
     }
 
     public bool hasCompletionDate()
@@ -758,7 +758,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getSetupAndRunNextOperation()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_SetupAndRunNextOperation, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_SetupAndRunNextOperation, null, true);
     }
 
     public bool hasSetupAndRunNextOperation()
@@ -773,7 +773,7 @@ public class ProductionPlanning : BusinessObject
 
     public float getMachineOccupation()
     {
-        return (float)base.getPrimalMember(TypeCode.Single, m_MachineOccupation, (string)null, true);
+        return (float)base.getPrimalMember(TypeCode.Single, m_MachineOccupation, null, true);
     }
 
     public bool hasMachineOccupation()
@@ -788,7 +788,7 @@ public class ProductionPlanning : BusinessObject
 
     public float getManOccupationForSetup()
     {
-        return (float)base.getPrimalMember(TypeCode.Single, m_ManOccupationForSetup, (string)null, true);
+        return (float)base.getPrimalMember(TypeCode.Single, m_ManOccupationForSetup, null, true);
     }
 
     public bool hasManOccupationForSetup()
@@ -803,7 +803,7 @@ public class ProductionPlanning : BusinessObject
 
     public float getManOccupationForProduction()
     {
-        return (float)base.getPrimalMember(TypeCode.Single, m_ManOccupationForProduction, (string)null, true);
+        return (float)base.getPrimalMember(TypeCode.Single, m_ManOccupationForProduction, null, true);
     }
 
     public bool hasManOccupationForProduction()
@@ -818,7 +818,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getPurCurrentPlannedDeliveryDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_PurCurrentPlannedDeliveryDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_PurCurrentPlannedDeliveryDate, null, true);
     }
 
     public bool hasPurCurrentPlannedDeliveryDate()
@@ -833,7 +833,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getQueueStartNextOperation()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_QueueStartNextOperation, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_QueueStartNextOperation, null, true);
     }
 
     public bool hasQueueStartNextOperation()
@@ -848,7 +848,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getQueueStartDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_QueueStartDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_QueueStartDate, null, true);
     }
 
     public bool hasQueueStartDate()
@@ -863,7 +863,7 @@ public class ProductionPlanning : BusinessObject
 
     public DateTime getActualStartDate()
     {
-        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_ActualStartDate, (string)null, true);
+        return (DateTime)base.getPrimalMember(TypeCode.DateTime, m_ActualStartDate, null, true);
     }
 
     public bool hasActualStartDate()

@@ -11,7 +11,7 @@ public class SalesOrderTypesManager : BusinessObjectManager
 	new BusinessObjectManager.BaanSqlQuerySpec(
 "SELECT tdsls094.sotp, tdsls094.dsca             FROM   tdsls094              WHERE  tdsls094._index1 INRANGE {:FromSalesOrderType} AND {:ToSalesOrderType}", 
 	  "ListForOP",
-	  (BusinessObjectManager.BaanSqlQueryLayoutSpec)null,
+	  null,
 	  Type.GetType("SalesOrderTypes")
 	);
 
@@ -19,7 +19,7 @@ public class SalesOrderTypesManager : BusinessObjectManager
 	new BusinessObjectManager.BaanSqlQuerySpec(
 "select tdsls094.* from tdsls094 where tdsls094.sotp = :SalesOrderType", 
 	  "Show",
-	  (BusinessObjectManager.BaanSqlQueryLayoutSpec)null,
+	  null,
 	  Type.GetType("SalesOrderTypes")
 	);
 
