@@ -154,7 +154,7 @@ public class ChangeTypesManager : BusinessObjectManager
    {
       string[] parms = new[] { p_ChangeTypeLines };
       BusinessObject boi_bo  = baanSqlQueryBusinessObject( s_bsq_Show, parms );
-      return ( (object) boi_bo == null ) ? null : new ChangeTypes( boi_bo ) ;
+      return ( boi_bo == null ) ? null : new ChangeTypes( boi_bo ) ;
    }
 
    public void addShow( string p_ChangeTypeLines )

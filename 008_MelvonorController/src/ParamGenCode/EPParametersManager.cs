@@ -7,7 +7,7 @@ public class EPParametersManager : GalraVio.Adapter.Boi.BusinessObjectManager {
     public EPParameters show() {
         string[] arguments = new string[0];
         GalraVio.Adapter.Boi.BusinessObject businessObject = base.baanSqlQueryBusinessObject(s_bsq_show, arguments);
-        return (object)businessObject != null ? new EPParameters(businessObject) : null;
+        return businessObject != null ? new EPParameters(businessObject) : null;
     }
     public void addShow() {
         string[] arguments = new string[0];

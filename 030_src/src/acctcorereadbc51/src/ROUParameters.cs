@@ -175,7 +175,7 @@ public class ROUParametersManager : BusinessObjectManager {
 		String[] l_params = new String[]{};
 		BusinessObject l_bo = baanSqlQueryBusinessObject(s_bsq_show, l_params);
 
-		return ((object)l_bo != null ? new ROUParameters(l_bo) : null);
+		return (l_bo != null ? new ROUParameters(l_bo) : null);
 	}
 
 	public void addShow() {

@@ -96,7 +96,7 @@ public class PlannedInventoryTransactionsByItemManager : BusinessObjectManager {
 		v_params[4] = p_SequenceNumber.ToString();
 		v_params[5] = p_BOMLine.ToString();
 		BusinessObject v_businessObject = baanSqlQueryBusinessObject(s_bsq_Show, v_params);
-		return (object)v_businessObject == null ? null : new PlannedInventoryTransactionsByItem(v_businessObject);
+		return v_businessObject == null ? null : new PlannedInventoryTransactionsByItem(v_businessObject);
 	}
 
 

@@ -206,7 +206,7 @@ public class ItemSupplierInformationManager : BusinessObjectManager
 	{
 		BusinessObject businessObject = this.baanSqlQueryBusinessObject(s_bsq_Show, new string[] {p_Item, p_BuyFromBP, p_ShipFromBusinessPartner, p_Cluster});
 
-		return ((object)businessObject != null) ? new ItemPurchaseData(businessObject) : null;
+		return (businessObject != null) ? new ItemPurchaseData(businessObject) : null;
 	}
 
 	public void addShow(string p_Item, string p_BuyFromBP, string p_ShipFromBusinessPartner, string p_Cluster) { this.addBaanSqlQuery(s_bsq_Show, new string[] {p_Item, p_BuyFromBP, p_ShipFromBusinessPartner, p_Cluster}); }
