@@ -2,7 +2,7 @@ using System;
 using GalraVio.Adapter.Boi;
 using Xunit;
 
-// Jobs 1 and 2 (AggregationRelationships, AlternativeItems) run in StandInTests.
+// The managers of parts 001 and 002 (AggregationRelationships, AlternativeItems) run in StandInTests.
 
 public class BusinessPartnersJobTest
 {
