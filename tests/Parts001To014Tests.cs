@@ -4,9 +4,9 @@ using Xunit;
 
 // The managers of parts 001 and 002 (AggregationRelationships, AlternativeItems) run in StandInTests.
 
-public class BusinessPartnersJobTest
+public class BusinessPartnersManagerTests
 {
-    public BusinessPartnersJobTest() => Erp.Use();
+    public BusinessPartnersManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsEachKindOfBusinessPartner()
@@ -29,9 +29,9 @@ public class BusinessPartnersJobTest
     }
 }
 
-public class ChangeReasonCodesJobTest
+public class ChangeReasonCodesManagerTests
 {
-    public ChangeReasonCodesJobTest() => Erp.Use();
+    public ChangeReasonCodesManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsReasonCodes()
@@ -42,9 +42,9 @@ public class ChangeReasonCodesJobTest
     }
 }
 
-public class ChangeTypesJobTest
+public class ChangeTypesManagerTests
 {
-    public ChangeTypesJobTest() => Erp.Use();
+    public ChangeTypesManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsChangeTypes()
@@ -55,9 +55,9 @@ public class ChangeTypesJobTest
     }
 }
 
-public class CompaniesJobTest
+public class CompaniesManagerTests
 {
-    public CompaniesJobTest() => Erp.Use();
+    public CompaniesManagerTests() => Erp.Use();
 
     [Fact]
     public void ShowsTheCompanyWithItsEnterpriseData()
@@ -72,9 +72,9 @@ public class CompaniesJobTest
     }
 }
 
-public class CurrencyRatesJobTest
+public class CurrencyRatesManagerTests
 {
-    public CurrencyRatesJobTest() => Erp.Use();
+    public CurrencyRatesManagerTests() => Erp.Use();
 
     [Fact]
     public void ShowsTheRateInForceOnTheDate()
@@ -88,9 +88,9 @@ public class CurrencyRatesJobTest
     }
 }
 
-public class EPParametersJobTest
+public class EPParametersManagerTests
 {
-    public EPParametersJobTest() => Erp.Use();
+    public EPParametersManagerTests() => Erp.Use();
 
     [Fact]
     public void ShowsTheParameters()
@@ -102,9 +102,9 @@ public class EPParametersJobTest
     }
 }
 
-public class EstimatedToolRequirementsJobTest
+public class EstimatedToolRequirementsManagerTests
 {
-    public EstimatedToolRequirementsJobTest() => Erp.Use();
+    public EstimatedToolRequirementsManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsToolRequirements()
@@ -117,9 +117,9 @@ public class EstimatedToolRequirementsJobTest
     }
 }
 
-public class WorkCentersJobTest
+public class WorkCentersManagerTests
 {
-    public WorkCentersJobTest() => Erp.Use();
+    public WorkCentersManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsWorkCenters()
@@ -135,9 +135,9 @@ public class WorkCentersJobTest
     }
 }
 
-public class PlannedMaterialTransactionsJobTest
+public class PlannedMaterialTransactionsManagerTests
 {
-    public PlannedMaterialTransactionsJobTest() => Erp.Use();
+    public PlannedMaterialTransactionsManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsProjectMaterial()
@@ -155,9 +155,9 @@ public class PlannedMaterialTransactionsJobTest
     }
 }
 
-public class CalendarJobTest
+public class CalendarManagerTests
 {
-    public CalendarJobTest() => Erp.Use();
+    public CalendarManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsShowsAndCallsForActualCalendars()
@@ -204,9 +204,9 @@ public class CalendarJobTest
     }
 }
 
-public class InvTransByItemAndWhJobTest
+public class InvTransByItemAndWhManagerTests
 {
-    public InvTransByItemAndWhJobTest() => Erp.Use();
+    public InvTransByItemAndWhManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsInventoryTransactions()
@@ -220,9 +220,9 @@ public class InvTransByItemAndWhJobTest
     }
 }
 
-public class GeneralProjectsJobTest
+public class GeneralProjectsManagerTests
 {
-    public GeneralProjectsJobTest() => Erp.Use();
+    public GeneralProjectsManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsProjects()

@@ -2,25 +2,25 @@ using System;
 using GalraVio.Adapter.Boi;
 using Xunit;
 
-public class PURParametersJobTest
+public class PURParametersManagerTests
 {
-    public PURParametersJobTest() => Erp.Use();
+    public PURParametersManagerTests() => Erp.Use();
 
     [Fact]
     public void ShowsTheParameters() => Assert.Equal("PURCH", new PURParametersManager().show().getAvailabilityType());
 }
 
-public class WarehouseMasterDataParametersJobTest
+public class WarehouseMasterDataParametersManagerTests
 {
-    public WarehouseMasterDataParametersJobTest() => Erp.Use();
+    public WarehouseMasterDataParametersManagerTests() => Erp.Use();
 
     [Fact]
     public void ShowsTheParameters() => Assert.Equal("WHSE", new WarehouseMasterDataParametersManager().show().getAvailabilityType());
 }
 
-public class EmployeesJobTest
+public class EmployeesManagerTests
 {
-    public EmployeesJobTest() => Erp.Use();
+    public EmployeesManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsEmployees()
@@ -33,9 +33,9 @@ public class EmployeesJobTest
     }
 }
 
-public class InventoryCommitmentsJobTest
+public class InventoryCommitmentsManagerTests
 {
-    public InventoryCommitmentsJobTest() => Erp.Use();
+    public InventoryCommitmentsManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsCommitments()
@@ -49,9 +49,9 @@ public class InventoryCommitmentsJobTest
     }
 }
 
-public class ItemChannelMasterPlanJobTest
+public class ItemChannelMasterPlanManagerTests
 {
-    public ItemChannelMasterPlanJobTest() => Erp.Use();
+    public ItemChannelMasterPlanManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsTheMasterPlan()
@@ -67,9 +67,9 @@ public class ItemChannelMasterPlanJobTest
     }
 }
 
-public class ItemInventoryByWarehouseJobTest
+public class ItemInventoryByWarehouseManagerTests
 {
-    public ItemInventoryByWarehouseJobTest() => Erp.Use();
+    public ItemInventoryByWarehouseManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsShowsAndAsksForNetChanges()
@@ -96,9 +96,9 @@ public class ItemInventoryByWarehouseJobTest
     }
 }
 
-public class ItemsJobTest
+public class ItemsManagerTests
 {
-    public ItemsJobTest() => Erp.Use();
+    public ItemsManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsItems()
@@ -115,9 +115,9 @@ public class ItemsJobTest
     }
 }
 
-public class ItemSupplierInformationJobTest
+public class ItemSupplierInformationManagerTests
 {
-    public ItemSupplierInformationJobTest() => Erp.Use();
+    public ItemSupplierInformationManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsPurchaseData()
@@ -136,9 +136,9 @@ public class ItemSupplierInformationJobTest
     }
 }
 
-public class MaterialBudgetLinesByActivityJobTest
+public class MaterialBudgetLinesByActivityManagerTests
 {
-    public MaterialBudgetLinesByActivityJobTest() => Erp.Use();
+    public MaterialBudgetLinesByActivityManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsBudgetLines()

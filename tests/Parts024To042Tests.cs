@@ -3,9 +3,9 @@ using GalraVio.Adapter;
 using GalraVio.Adapter.Boi;
 using Xunit;
 
-public class PlanItemsJobTest
+public class PlanItemsManagerTests
 {
-    public PlanItemsJobTest() => Erp.Use();
+    public PlanItemsManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsPlanItemsWithTheirWarehouseAndDateData()
@@ -21,9 +21,9 @@ public class PlanItemsJobTest
     }
 }
 
-public class PlannedOrdersJobTest
+public class PlannedOrdersManagerTests
 {
-    public PlannedOrdersJobTest() => Erp.Use();
+    public PlannedOrdersManagerTests() => Erp.Use();
 
     // ListForPlanner, Show and InsertForPlanner run in StandInTests
     [Fact]
@@ -38,9 +38,9 @@ public class PlannedOrdersJobTest
     }
 }
 
-public class ProductionBOMsJobTest
+public class ProductionBOMsManagerTests
 {
-    public ProductionBOMsJobTest() => Erp.Use();
+    public ProductionBOMsManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsBOMsAndUpdatesTheirConsistency()
@@ -61,9 +61,9 @@ public class ProductionBOMsJobTest
     }
 }
 
-public class ProjectsJobTest
+public class ProjectsManagerTests
 {
-    public ProjectsJobTest() => Erp.Use();
+    public ProjectsManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsProjects()
@@ -74,9 +74,9 @@ public class ProjectsJobTest
     }
 }
 
-public class ROUParametersJobTest
+public class ROUParametersManagerTests
 {
-    public ROUParametersJobTest() => Erp.Use();
+    public ROUParametersManagerTests() => Erp.Use();
 
     [Fact]
     public void ShowsTheParameters()
@@ -87,9 +87,9 @@ public class ROUParametersJobTest
     }
 }
 
-public class SalesOrderTypesJobTest
+public class SalesOrderTypesManagerTests
 {
-    public SalesOrderTypesJobTest() => Erp.Use();
+    public SalesOrderTypesManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsOrderTypes()
@@ -100,9 +100,9 @@ public class SalesOrderTypesJobTest
     }
 }
 
-public class SFCParametersJobTest
+public class SFCParametersManagerTests
 {
-    public SFCParametersJobTest() => Erp.Use();
+    public SFCParametersManagerTests() => Erp.Use();
 
     [Fact]
     public void ShowsTheParameters()
@@ -113,9 +113,9 @@ public class SFCParametersJobTest
     }
 }
 
-public class TasksJobTest
+public class TasksManagerTests
 {
-    public TasksJobTest() => Erp.Use();
+    public TasksManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsTasks()
@@ -127,9 +127,9 @@ public class TasksJobTest
     }
 }
 
-public class ToolNumbersByToolTypeJobTest
+public class ToolNumbersByToolTypeManagerTests
 {
-    public ToolNumbersByToolTypeJobTest() => Erp.Use();
+    public ToolNumbersByToolTypeManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsToolNumbers()
@@ -141,9 +141,9 @@ public class ToolNumbersByToolTypeJobTest
     }
 }
 
-public class ToolTypesJobTest
+public class ToolTypesManagerTests
 {
-    public ToolTypesJobTest() => Erp.Use();
+    public ToolTypesManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsToolTypes()
@@ -157,9 +157,9 @@ public class ToolTypesJobTest
     }
 }
 
-public class TransferredSCSOrdersJobTest
+public class TransferredSCSOrdersManagerTests
 {
-    public TransferredSCSOrdersJobTest() => Erp.Use();
+    public TransferredSCSOrdersManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsShowsAndDeletesTransferredOrders()
@@ -173,9 +173,9 @@ public class TransferredSCSOrdersJobTest
     }
 }
 
-public class WarehousesJobTest
+public class WarehousesManagerTests
 {
-    public WarehousesJobTest() => Erp.Use();
+    public WarehousesManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsAndShowsWarehouses()
@@ -188,9 +188,9 @@ public class WarehousesJobTest
     }
 }
 
-public class PlannedInventoryTransactionsByItemJobTest
+public class PlannedInventoryTransactionsByItemManagerTests
 {
-    public PlannedInventoryTransactionsByItemJobTest() => Erp.Use();
+    public PlannedInventoryTransactionsByItemManagerTests() => Erp.Use();
 
     static string Line(PlannedInventoryTransactionsByItem t) => t.getOrderNumber() + "/" + t.getPosition() + "/" + t.getItem();
 
@@ -237,9 +237,9 @@ public class PlannedInventoryTransactionsByItemJobTest
     }
 }
 
-public class ProductionOrdersJobTest
+public class ProductionOrdersManagerTests
 {
-    public ProductionOrdersJobTest() => Erp.Use();
+    public ProductionOrdersManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsOrdersWithTheirOperationsMaterialAndLinkedLines()
@@ -276,9 +276,9 @@ public class ProductionOrdersJobTest
     }
 }
 
-public class RoutingJobTest
+public class RoutingManagerTests
 {
-    public RoutingJobTest() => Erp.Use();
+    public RoutingManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsItemRoutingsWithTheirOperationsAndWorkCenters()
@@ -325,9 +325,9 @@ public class RoutingJobTest
     }
 }
 
-public class SalesOrdersJobTest
+public class SalesOrdersManagerTests
 {
-    public SalesOrdersJobTest() => Erp.Use();
+    public SalesOrdersManagerTests() => Erp.Use();
 
     [Fact]
     public void ShowsOrderLinesAndUpdatesThem()
@@ -347,9 +347,9 @@ public class SalesOrdersJobTest
     }
 }
 
-public class SourcingStrategyJobTest
+public class SourcingStrategyManagerTests
 {
-    public SourcingStrategyJobTest() => Erp.Use();
+    public SourcingStrategyManagerTests() => Erp.Use();
 
     [Fact]
     public void ListsStrategiesWithTheirProductionPurchaseAndDistribution()
@@ -373,9 +373,9 @@ public class SourcingStrategyJobTest
     }
 }
 
-public class SupplyingRelationshipsJobTest
+public class SupplyingRelationshipsManagerTests
 {
-    public SupplyingRelationshipsJobTest() => Erp.Use();
+    public SupplyingRelationshipsManagerTests() => Erp.Use();
 
     static string Line(SupplyingRelationships r) => r.getReceivingItem() + "/" + r.getSequenceNumber() + "/" + r.getSupplyingCluster();
 
@@ -398,9 +398,9 @@ public class SupplyingRelationshipsJobTest
     }
 }
 
-public class SetupClassesJobTest
+public class SetupClassesManagerTests
 {
-    public SetupClassesJobTest() => Erp.Use();
+    public SetupClassesManagerTests() => Erp.Use();
 
     // list and show, with their nested states, run in StandInTests
     [Fact]

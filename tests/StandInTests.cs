@@ -4,7 +4,7 @@ using System.Linq;
 using GalraVio.Adapter.Boi;
 using Xunit;
 
-// The rules of the runtime that every job rests on, through the project's own managers and records.
+// The rules of the runtime that every manager call rests on, through the project's own managers and records.
 public class StandInTests
 {
     public StandInTests() => Erp.Use();
