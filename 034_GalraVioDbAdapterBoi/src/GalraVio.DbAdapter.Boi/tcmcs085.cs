@@ -155,40 +155,33 @@ public class SetupClassesManager: BusinessObjectManager
 		BaanSqlQueryLayoutSpec q_layoutDef0;
 		BaanSqlQueryParameterSpec[] q_paramDefs;
 
-		BaanSqlQuerySpec q_bsq_show0 = new BaanSqlQuerySpec("select  tcmcs085.*"
+		s_bsq_show = new BaanSqlQuerySpec("select  tcmcs085.*"
 				+ "              from    tcmcs085"
 				+ "              where   tcmcs085._index1 = {:setupClass}", "show", new BaanSqlQueryLayoutSpec("tcmcs085", false), typeof(SetupClasses));
 		q_paramDefs = new BaanSqlQueryParameterSpec[2];
 		q_paramDefs[0] = new BaanSqlQueryParameterSpec("setupClass", "string", "tcmcs085.spcl");
 		q_paramDefs[1] = new BaanSqlQueryParameterSpec("setupState", "string", "tcmcs086.spst");
-		q_bsq_show0.setParameters(q_paramDefs);
-		s_bsq_show = q_bsq_show0;
-		q_layoutDef0 = null;
-		BaanSqlQuerySpec q_bsq_listSetupStatesByClass0 = new BaanSqlQuerySpec("select  tcmcs086.*"
+		s_bsq_show.setParameters(q_paramDefs);
+		s_bsq_listSetupStatesByClass = new BaanSqlQuerySpec("select  tcmcs086.*"
 				+ "              from    tcmcs086"
 				+ "              where   tcmcs086._index1 inrange {:setupClass} and {:setupClass}", "listSetupStatesByClass", null, typeof(SetupStates));
 		q_paramDefs = new BaanSqlQueryParameterSpec[1];
 		q_paramDefs[0] = new BaanSqlQueryParameterSpec("setupClass", "string", "tcmcs085.spcl");
-		q_bsq_listSetupStatesByClass0.setParameters(q_paramDefs);
-		s_bsq_listSetupStatesByClass = q_bsq_listSetupStatesByClass0;
-		q_layoutDef0 = null;
-		BaanSqlQuerySpec q_bsq_showSetupStateByClass0 = new BaanSqlQuerySpec("select  tcmcs086.*"
+		s_bsq_listSetupStatesByClass.setParameters(q_paramDefs);
+		s_bsq_showSetupStateByClass = new BaanSqlQuerySpec("select  tcmcs086.*"
 				+ "              from    tcmcs086"
 				+ "              where   tcmcs086._index1 = {:setupClass ,:setupState}", "showSetupStateByClass", null, typeof(SetupStates));
 		q_paramDefs = new BaanSqlQueryParameterSpec[2];
 		q_paramDefs[0] = new BaanSqlQueryParameterSpec("setupClass", "string", "tcmcs085.spcl");
 		q_paramDefs[1] = new BaanSqlQueryParameterSpec("setupState", "string", "tcmcs086.spst");
-		q_bsq_showSetupStateByClass0.setParameters(q_paramDefs);
-		s_bsq_showSetupStateByClass = q_bsq_showSetupStateByClass0;
-		q_layoutDef0 = new BaanSqlQueryLayoutSpec("tcmcs085", false);
-		BaanSqlQuerySpec q_bsq_list0 = new BaanSqlQuerySpec("select  tcmcs085.*"
+		s_bsq_showSetupStateByClass.setParameters(q_paramDefs);
+		s_bsq_list = new BaanSqlQuerySpec("select  tcmcs085.*"
 				+ "              from    tcmcs085"
 				+ "              where   tcmcs085._index1 inrange {:fromSetupClass} and {:toSetupClass}", "list", new BaanSqlQueryLayoutSpec("tcmcs085", false), typeof(SetupClasses));
 		q_paramDefs = new BaanSqlQueryParameterSpec[2];
 		q_paramDefs[0] = new BaanSqlQueryParameterSpec("fromSetupClass", "string", "tcmcs085.spcl");
 		q_paramDefs[1] = new BaanSqlQueryParameterSpec("toSetupClass", "string", "tcmcs085.spcl");
-		q_bsq_list0.setParameters(q_paramDefs);
-		s_bsq_list = q_bsq_list0;
+		s_bsq_list.setParameters(q_paramDefs);
 		BaanSqlQuerySubLayoutSpec[] subLayoutDefs = new BaanSqlQuerySubLayoutSpec[1];
 		q_layoutDef0 = new BaanSqlQueryLayoutSpec("tcmcs086", false);
 		subLayoutDefs[0] = new BaanSqlQuerySubLayoutSpec(q_layoutDef0, true, s_bsq_showSetupStateByClass, true, true);
