@@ -29,11 +29,7 @@ public class CostPrices : BusinessObject
         s_vectorCount = 0;
         s_typeCount = 0;
         s_typeElements = new Type[s_typeCount];
-        Type type = Type.GetType(_TYPE_NAME);
-        string[] strArray = new string[2];
-        strArray[0] = _TAG_NAME;
-        strArray[1] = "CostPrices";
-        BusinessObject.setNames(type, strArray);
+        BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "CostPrices" });
         BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
         BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, true);
         BusinessObject.registerTagName(_TYPE_NAME, TAG_CostPrice, m_CostPrice, -1, -1);
@@ -137,11 +133,7 @@ public class PlannedMaterialTransactions : BusinessObject
         s_typeCount = 1;
         s_typeElements = new Type[s_typeCount];
         s_typeElements[0] = CostPrices.initializeClass();
-        Type type = Type.GetType(_TYPE_NAME);
-        string[] strArray = new string[2];
-        strArray[0] = _TAG_NAME;
-        strArray[1] = "PlannedMaterialTransactions";
-        BusinessObject.setNames(type, strArray);
+        BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "PlannedMaterialTransactions" });
         BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
         BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, true);
         BusinessObject.registerTagName(_TYPE_NAME, TAG_Project, m_Project, -1, -1);
