@@ -111,7 +111,10 @@ public class ItemsManagerTests
         Items shown = m.Show("ITEM-A");
         Assert.Equal("PL1", shown.getProductLine());
         Assert.Equal("BUY1", shown.getBuyer());
-        Assert.Equal("PLANNER1", m.ShowItemWarehouseInfoForPlanner("ITEM-A", "W1", 100).getPlanItemsPlanner());
+        Items shownForPlanner = m.ShowItemWarehouseInfoForPlanner("ITEM-A", "W1", 100);
+        // cplb is the item's planner; the plan item's planner has its own tag
+        Assert.Equal("PLANNER1", shownForPlanner.getPlanner());
+        Assert.Null(shownForPlanner.getPlanItemsPlanner());
     }
 }
 

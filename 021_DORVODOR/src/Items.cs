@@ -844,7 +844,7 @@ public class Items : BusinessObject
     private static String TAG_SafetyStock = "sfst"; //$NON-NLS$ //$NON-NLS-1$
     private static String TAG_MaximumInventory = "maxs"; //$NON-NLS$ //$NON-NLS-1$
     private static String TAG_Planner = "cplb"; //$NON-NLS$ //$NON-NLS-1$
-    private static String TAG_PlanItemsPlanner = "cplb"; //$NON-NLS$ //$NON-NLS-1$
+    private static String TAG_PlanItemsPlanner = "plid"; //$NON-NLS$ //$NON-NLS-1$
     private static String TAG_OrderInterval = "oint"; //$NON-NLS$ //$NON-NLS-1$
     private static String TAG_ReOrderPoint = "reop"; //$NON-NLS$ //$NON-NLS-1$
     private static String TAG_FixedOrderQuantity = "fioq"; //$NON-NLS$ //$NON-NLS-1$
